@@ -7,11 +7,11 @@ using System.ComponentModel;
 
 namespace BrareMex.Fakes
 {
-    /// <summary>Stub type of CSharpHelper.ExtendedWebBrowser</summary>
+    /// <summary>Stub type of BrareMex.ExtendedWebBrowser</summary>
 	[global::System.Diagnostics.DebuggerNonUserCode]
 	[global::System.Diagnostics.DebuggerDisplayAttribute("Stub of ExtendedWebBrowser")]
-	[Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::CSharpHelper.ExtendedWebBrowser))]
-	public partial class StubExtendedWebBrowser : global::CSharpHelper.ExtendedWebBrowser, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::CSharpHelper.ExtendedWebBrowser>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
+	[Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::BrareMex.ExtendedWebBrowser))]
+	public partial class StubExtendedWebBrowser : global::BrareMex.ExtendedWebBrowser, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::BrareMex.ExtendedWebBrowser>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub
 	{
         #region Standard members
         /// <summary>

@@ -30,9 +30,9 @@ namespace BrareMex.Fakes
                 // declaring type depend on it.
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onBindingContextChange, e);
             }
-            // The replacement is read from a static field through the class name. It applies to
-            // every instance of this stub at once and stays set until a test clears it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnBindingContextChangedEventArgs;
+            // The replacement is read from this instance's field, as every other member reads
+            // its own, so it applies to this stub alone.
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnBindingContextChangedEventArgs;
             // The local copy means a replacement cleared by another thread after this check is
             // still called once, rather than failing with a null reference.
             if ((hook != null))
@@ -73,9 +73,7 @@ namespace BrareMex.Fakes
                 // method would make the observer record the wrong declaring type.
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), onCanGoBackChange, e);
             }
-            // The replacement is shared by all instances, so a test that sets it should clear it
-            // afterwards so later tests do not inherit it.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnCanGoBackChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnCanGoBackChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -107,9 +105,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onCanGoForwardChange = this.OnCanGoForwardChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), onCanGoForwardChange, e);
             }
-            // This is the static replacement for forward-state changes and is shared by every stub
-            // instance.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnCanGoForwardChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnCanGoForwardChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -137,7 +133,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onCausesValidationChange = this.OnCausesValidationChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onCausesValidationChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnCausesValidationChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnCausesValidationChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -168,7 +164,7 @@ namespace BrareMex.Fakes
             }
             // The field name carries the argument type as a suffix, as the other fields do. This
             // keeps replacement names distinct if overloads share a method name.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnChangeUICuesUICuesEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.UICuesEventArgs> hook = this.OnChangeUICuesUICuesEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -197,7 +193,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onClick = this.OnClick;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onClick, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnClickEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnClickEventArgs;
             // The replacement receives the same event argument object that the caller passed.
             if ((hook != null))
             {
@@ -227,7 +223,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onClientSizeChange = this.OnClientSizeChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onClientSizeChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnClientSizeChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnClientSizeChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -256,7 +252,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onContextMenuChange = this.OnContextMenuChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onContextMenuChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnContextMenuChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnContextMenuChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -281,7 +277,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onContextMenuStripChange = this.OnContextMenuStripChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onContextMenuStripChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnContextMenuStripChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnContextMenuStripChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -310,7 +306,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> onControlAdded = this.OnControlAdded;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onControlAdded, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnControlAddedControlEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> hook = this.OnControlAddedControlEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -340,7 +336,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> onControlRemoved = this.OnControlRemoved;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onControlRemoved, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnControlRemovedControlEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.ControlEventArgs> hook = this.OnControlRemovedControlEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -372,7 +368,7 @@ namespace BrareMex.Fakes
             }
             // The field name ends in 01 instead of an argument type because there are no
             // parameters to name it after.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnCreateControl01;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action hook = this.OnCreateControl01;
             if ((hook != null))
             {
                 // Skipping the base here means the real control's creation step does not run for
@@ -404,7 +400,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onCursorChange = this.OnCursorChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onCursorChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnCursorChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnCursorChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -429,7 +425,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onDockChange = this.OnDockChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDockChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDockChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnDockChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -460,7 +456,7 @@ namespace BrareMex.Fakes
                 // declaring type here.
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), onDocumentCompleted, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.WebBrowserDocumentCompletedEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDocumentCompletedWebBrowserDocumentCompletedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.WebBrowserDocumentCompletedEventArgs> hook = this.OnDocumentCompletedWebBrowserDocumentCompletedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -489,7 +485,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onDocumentTitleChange = this.OnDocumentTitleChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), onDocumentTitleChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDocumentTitleChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnDocumentTitleChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -518,7 +514,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onDoubleClick = this.OnDoubleClick;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDoubleClick, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDoubleClickEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnDoubleClickEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -547,7 +543,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> onDragDrop = this.OnDragDrop;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDragDrop, drgevent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDragDropDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = this.OnDragDropDragEventArgs;
             if ((hook != null))
             {
                 // DragEventArgs is passed by reference, so a replacement can set its Effect, and
@@ -578,7 +574,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> onDragEnter = this.OnDragEnter;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDragEnter, drgevent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDragEnterDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = this.OnDragEnterDragEventArgs;
             if ((hook != null))
             {
                 // A replacement that does not set Effect leaves whatever value the caller put in
@@ -608,7 +604,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onDragLeave = this.OnDragLeave;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDragLeave, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDragLeaveEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnDragLeaveEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -637,7 +633,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> onDragOver = this.OnDragOver;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onDragOver, drgevent);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnDragOverDragEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Windows.Forms.DragEventArgs> hook = this.OnDragOverDragEventArgs;
             if ((hook != null))
             {
                 hook(drgevent);
@@ -666,7 +662,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onEnabledChange = this.OnEnabledChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onEnabledChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnEnabledChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnEnabledChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -695,7 +691,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onEncryptionLevelChange = this.OnEncryptionLevelChanged;
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), onEncryptionLevelChange, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnEncryptionLevelChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnEncryptionLevelChangedEventArgs;
             if ((hook != null))
             {
                 hook(e);
@@ -726,7 +722,7 @@ namespace BrareMex.Fakes
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> onEnter = this.OnEnter;
                 observer.Enter(typeof(global::System.Windows.Forms.Control), onEnter, e);
             }
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = global::BrareMex.Fakes.StubExtendedWebBrowser.OnEnterEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.EventArgs> hook = this.OnEnterEventArgs;
             if ((hook != null))
             {
                 hook(e);

@@ -1,5 +1,4 @@
 namespace BrareMex.Fakes {
-    using CSharpHelper;
     using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Stubs;
     using System;

@@ -26,6 +26,28 @@ namespace BrareMex.Fakes
       }
     }
     
+    /// <summary>
+    /// Called first in each accessor of the property it names: a step that attaches a backing
+    /// field. No part of this stub implements it, so nothing is attached, and the access goes on to
+    /// the observer, the delegate, CallBase or the behavior.
+    /// </summary>
+    partial void AttachBackingFieldToAllowDrop();
+    partial void AttachBackingFieldToBackgroundImage();
+    partial void AttachBackingFieldToBackgroundImageLayout();
+    partial void AttachBackingFieldToBindingContext();
+    partial void AttachBackingFieldToContextMenu();
+    partial void AttachBackingFieldToContextMenuStrip();
+    partial void AttachBackingFieldToCursor();
+    partial void AttachBackingFieldToDock();
+    partial void AttachBackingFieldToDoubleBuffered();
+    partial void AttachBackingFieldToFont();
+    partial void AttachBackingFieldToForeColor();
+    partial void AttachBackingFieldToImeModeBase();
+    partial void AttachBackingFieldToMaximumSize();
+    partial void AttachBackingFieldToMinimumSize();
+    partial void AttachBackingFieldToRightToLeft();
+    partial void AttachBackingFieldToText();
+    
     /// <summary>Gets or sets the stub of WebBrowserBase.BackgroundImage()</summary>
     public override global::System.Drawing.Image BackgroundImage
     {

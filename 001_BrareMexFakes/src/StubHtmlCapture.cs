@@ -5,7 +5,7 @@ namespace BrareMex.Fakes
 {
     /// <summary>A Stub class of HtmlCapture </summary>
     [global::System.Diagnostics.DebuggerDisplay("Stub of HtmlCapture")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::CSharpHelper.HtmlCapture))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::BrareMex.HtmlCapture))]
     [global::System.Diagnostics.DebuggerNonUserCode]
     public class StubHtmlCapture : HtmlCapture, IStub<HtmlCapture>, IStubObservable, IPartialStub, IStub
     {

@@ -9,9 +9,9 @@ namespace BrareMex.Fakes
     ///A Stub class of IViewObject
     /// </summary>
     [global::System.Diagnostics.DebuggerDisplay("Stub of IViewObject")]
-    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::CSharpHelper.IViewObject))]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClass(typeof(global::BrareMex.IViewObject))]
     [global::System.Diagnostics.DebuggerNonUserCode]
-    public class StubIViewObject : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::CSharpHelper.IViewObject>, global::CSharpHelper.IViewObject
+    public class StubIViewObject : global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubBase<global::BrareMex.IViewObject>, global::BrareMex.IViewObject
     {
         /// <summary>
         ///Sets the stub of IViewObject.Draw(UInt32 dwDrawAspect, Int32 lindex, IntPtr pvAspect, IntPtr ptd, IntPtr hdcTargetDev, IntPtr hdcDraw, Rectangle lprcBounds, Rectangle lprcWBounds, IntPtr pfnContinue, UInt32 dwContinue)
@@ -42,7 +42,7 @@ namespace BrareMex.Fakes
         ///Sets the stub of IViewObject.Draw(UInt32 dwDrawAspect, Int32 lindex, IntPtr pvAspect, IntPtr ptd, IntPtr hdcTargetDev, IntPtr hdcDraw, Rectangle lprcBounds, Rectangle lprcWBounds, IntPtr pfnContinue, UInt32 dwContinue)
         ///</summary>
         [global::System.Diagnostics.DebuggerNonUserCode]
-        int CSharpHelper.IViewObject.Draw(uint dwDrawAspect, int lindex, nint pvAspect, nint ptd, nint hdcTargetDev, nint hdcDraw, ref System.Drawing.Rectangle lprcBounds, ref System.Drawing.Rectangle lprcWBounds, nint pfnContinue, uint dwContinue)
+        int BrareMex.IViewObject.Draw(uint dwDrawAspect, int lindex, nint pvAspect, nint ptd, nint hdcTargetDev, nint hdcDraw, ref System.Drawing.Rectangle lprcBounds, ref System.Drawing.Rectangle lprcWBounds, nint pfnContinue, uint dwContinue)
         {
             // Every member follows one order: notify the observer, then run the matching public
             // delegate field if assigned, else ask the instance behavior. This class derives from
@@ -52,10 +52,10 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int>(((global::CSharpHelper.IViewObject)this).Draw);
+                    new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int>(((global::BrareMex.IViewObject)this).Draw);
                 // The observer gets the rectangles as they stand at entry; changes a callback
                 // later makes through the ref parameters are not seen here.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hdcTargetDev, hdcDraw, lprcBounds, lprcWBounds, pfnContinue, dwContinue);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hdcTargetDev, hdcDraw, lprcBounds, lprcWBounds, pfnContinue, dwContinue);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int> callback = this.DrawUInt32Int32IntPtrIntPtrIntPtrIntPtrRectangleRefRectangleRefIntPtrUInt32;
             // Both rectangles are passed by ref, so a callback can write the bounds the caller
@@ -83,10 +83,10 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int>(((global::CSharpHelper.IViewObject)this).Freeze);
+                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int>(((global::BrareMex.IViewObject)this).Freeze);
                 // The pointers are passed as plain values, so the observer records the addresses,
                 // not what they point at.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, pdwFreeze);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, pdwFreeze);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int> callback = this.FreezeInt32Int32IntPtrIntPtr;
             // A callback here replaces the whole call; the behavior is never consulted once a
@@ -108,10 +108,10 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]>(((global::CSharpHelper.IViewObject)this).GetAdvise);
+                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]>(((global::BrareMex.IViewObject)this).GetAdvise);
                 // The arrays are passed by reference, so anything a callback writes into them is
                 // seen by the caller.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, paspects, advf, pAdvSink);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, paspects, advf, pAdvSink);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]> callback = this.GetAdviseInt32ArrayInt32ArrayIAdviseSinkArray;
             if (callback != null)
@@ -135,9 +135,9 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int>(((global::CSharpHelper.IViewObject)this).GetColorSet);
+                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int>(((global::BrareMex.IViewObject)this).GetColorSet);
                 // All six arguments go to the observer in declaration order.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hicTargetDev, ppColorSet);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hicTargetDev, ppColorSet);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int> callback = this.GetColorSetInt32Int32IntPtrIntPtrIntPtrIntPtr;
             if (callback != null)
@@ -158,10 +158,10 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink>(((global::CSharpHelper.IViewObject)this).SetAdvise);
+                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink>(((global::BrareMex.IViewObject)this).SetAdvise);
                 // The sink object itself is handed to the observer, so a test can check which sink
                 // was registered.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, aspects, advf, pAdvSink);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, aspects, advf, pAdvSink);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink> callback = this.SetAdviseInt32Int32IAdviseSink;
             if (callback != null)
@@ -184,10 +184,10 @@ namespace BrareMex.Fakes
             if (observer != null)
             {
                 global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> __PD__ =
-                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(((global::CSharpHelper.IViewObject)this).Unfreeze);
+                    new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(((global::BrareMex.IViewObject)this).Unfreeze);
                 // The freeze token passed in reaches the observer unchanged, so tests can pair it
                 // with the value an earlier Freeze returned.
-                observer.Enter(typeof(global::CSharpHelper.IViewObject), __PD__, dwFreeze);
+                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwFreeze);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = this.UnfreezeInt32;
             if (callback != null)

@@ -304,6 +304,22 @@ namespace BrareMex.Fakes
         }
 
         /// <summary>
+        /// Gets or sets whether a member with no delegate runs the real MyBrowser member rather
+        /// than the instance behavior.
+        /// </summary>
+        public bool CallBase
+        {
+            get
+            {
+                return this.___callBase;
+            }
+            set
+            {
+                this.___callBase = value;
+            }
+        }
+
+        /// <summary>
         /// Public settable behavior for this instance; assigning null returns the getter to the
         /// fallback chosen by StubBehaviors.GetValueOrCurrent.
         /// </summary>

@@ -18,9 +18,7 @@ using System;
     /// <summary>
     /// Stub type of BrareMex.MyBrowser
     /// </summary>
-    [StubClass(typeof(global::BrareMex.MyBrowser))]
     [global::System.Diagnostics.DebuggerDisplay("Stub of MyBrowser")]
-    [global::System.Diagnostics.DebuggerNonUserCode]
     public partial class StubMyBrowser : global::BrareMex.MyBrowser, IStub<global::BrareMex.MyBrowser>, IStubObservable, IPartialStub, IStub
     {
         /// <summary>

@@ -20,11 +20,11 @@ namespace BrareMex.Fakes {
     
     
     /// <summary>
-    /// Stub type of CSharpHelper.MyBrowser
+    /// Stub type of BrareMex.MyBrowser
     /// </summary>
     [System.Diagnostics.DebuggerDisplayAttribute("Stub of MyBrowser")]
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::CSharpHelper.MyBrowser))]
+    [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::BrareMex.MyBrowser))]
     public partial class StubMyBrowser : MyBrowser, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<MyBrowser>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         /// <summary>
         /// Chooses the fallback when no delegate is assigned. While it is true, the AllowDrop
@@ -1035,6 +1035,17 @@ namespace BrareMex.Fakes {
             // changes what the AllowDrop accessors see if they run first.
             this.InitializeStub();
         }
+        
+        /// <summary>
+        /// Called first in each accessor of the property it names: a step that attaches a backing
+        /// field. No part of this stub implements it, so nothing is attached, and the access goes
+        /// on to the observer, the delegate, CallBase or the behavior.
+        /// </summary>
+        partial void AttachBackingFieldToAllowDrop();
+        partial void AttachBackingFieldToForeColor();
+        partial void AttachBackingFieldToImeModeBase();
+        partial void AttachBackingFieldToMaximumSize();
+        partial void AttachBackingFieldToMinimumSize();
         
         /// <summary>
         /// Both accessors follow the same order: attach the backing field, report to the observer,

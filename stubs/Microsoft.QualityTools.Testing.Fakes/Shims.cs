@@ -165,7 +165,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 MethodInfo interfaceMethod = map.InterfaceMethods[i];
-                Register(map.TargetMethods[i], shim.Instance, (instance, args) => Call(() => interfaceMethod.Invoke(target, args)));
+                // The map reflects T's view of a method that a base class may declare; Harmony and
+                // the prefix see the declared one.
+                MethodBase implementation = MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle, map.TargetMethods[i].DeclaringType.TypeHandle);
+                Register(implementation, shim.Instance, (instance, args) => Call(() => interfaceMethod.Invoke(target, args)));
             }
         }
 
