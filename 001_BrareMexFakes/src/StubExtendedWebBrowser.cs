@@ -32,6 +32,10 @@ namespace BrareMex.Fakes
     /// the observer, the delegate, CallBase or the behavior.
     /// </summary>
     partial void AttachBackingFieldToAllowDrop();
+    partial void AttachBackingFieldToAnchor();
+    partial void AttachBackingFieldToAutoScrollOffset();
+    partial void AttachBackingFieldToAutoSize();
+    partial void AttachBackingFieldToBackColor();
     partial void AttachBackingFieldToBackgroundImage();
     partial void AttachBackingFieldToBackgroundImageLayout();
     partial void AttachBackingFieldToBindingContext();

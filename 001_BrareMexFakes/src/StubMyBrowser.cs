@@ -1042,10 +1042,25 @@ namespace BrareMex.Fakes {
         /// on to the observer, the delegate, CallBase or the behavior.
         /// </summary>
         partial void AttachBackingFieldToAllowDrop();
+        partial void AttachBackingFieldToAnchor();
+        partial void AttachBackingFieldToAutoScrollOffset();
+        partial void AttachBackingFieldToAutoSize();
+        partial void AttachBackingFieldToBackColor();
+        partial void AttachBackingFieldToBackgroundImage();
+        partial void AttachBackingFieldToBackgroundImageLayout();
+        partial void AttachBackingFieldToBindingContext();
+        partial void AttachBackingFieldToContextMenu();
+        partial void AttachBackingFieldToContextMenuStrip();
+        partial void AttachBackingFieldToCursor();
+        partial void AttachBackingFieldToDock();
+        partial void AttachBackingFieldToDoubleBuffered();
+        partial void AttachBackingFieldToFont();
         partial void AttachBackingFieldToForeColor();
         partial void AttachBackingFieldToImeModeBase();
         partial void AttachBackingFieldToMaximumSize();
         partial void AttachBackingFieldToMinimumSize();
+        partial void AttachBackingFieldToRightToLeft();
+        partial void AttachBackingFieldToText();
         
         /// <summary>
         /// Both accessors follow the same order: attach the backing field, report to the observer,

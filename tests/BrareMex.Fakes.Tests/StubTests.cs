@@ -40,12 +40,12 @@ namespace BrareMex.Fakes.Tests
             }
         }
 
-        private static StubExtendedWebBrowser BuildBrowser()
+        private static T Build<T>() where T : new()
         {
             StubBehaviors.Current = new ControlBuildingBehavior();
             try
             {
-                return new StubExtendedWebBrowser();
+                return new T();
             }
             finally
             {
@@ -62,7 +62,7 @@ namespace BrareMex.Fakes.Tests
         [Fact]
         public void DelegatesReplaceMembersAlsoWhereThePublicCallsReachThem()
         {
-            StubExtendedWebBrowser browser = BuildBrowser();
+            StubExtendedWebBrowser browser = Build<StubExtendedWebBrowser>();
             string text = null;
             Size bounds = Size.Empty;
             int refreshes = 0;
@@ -88,7 +88,7 @@ namespace BrareMex.Fakes.Tests
         [Fact]
         public void CallBaseHandsMembersWithoutDelegateToTheRealControl()
         {
-            StubExtendedWebBrowser browser = BuildBrowser();
+            StubExtendedWebBrowser browser = Build<StubExtendedWebBrowser>();
             browser.CallBase = true;
 
             browser.MaximumSize = new Size(800, 600);
@@ -101,7 +101,7 @@ namespace BrareMex.Fakes.Tests
         [Fact]
         public void WithoutDelegateOrCallBaseTheBehaviorAnswers()
         {
-            StubExtendedWebBrowser browser = BuildBrowser();
+            StubExtendedWebBrowser browser = Build<StubExtendedWebBrowser>();
 
             browser.Dock = DockStyle.Fill;
             Assert.Equal(DockStyle.None, browser.Dock);
@@ -115,8 +115,8 @@ namespace BrareMex.Fakes.Tests
         [Fact]
         public void AnInstanceBehaviorWinsOverTheCurrentOne()
         {
-            StubExtendedWebBrowser own = BuildBrowser();
-            StubExtendedWebBrowser other = BuildBrowser();
+            StubExtendedWebBrowser own = Build<StubExtendedWebBrowser>();
+            StubExtendedWebBrowser other = Build<StubExtendedWebBrowser>();
             own.InstanceBehavior = StubBehaviors.DefaultValue;
 
             StubBehaviors.Current = StubBehaviors.NotImplemented;
@@ -128,7 +128,7 @@ namespace BrareMex.Fakes.Tests
         [Fact]
         public void AnObserverSeesEachCallInOrderWithItsArguments()
         {
-            StubExtendedWebBrowser browser = BuildBrowser();
+            StubExtendedWebBrowser browser = Build<StubExtendedWebBrowser>();
             StubObserver observer = new StubObserver();
             browser.InstanceObserver = observer;
             browser.AllowDropGet = () => true;
@@ -142,6 +142,39 @@ namespace BrareMex.Fakes.Tests
             Assert.Equal(typeof(WebBrowserBase), calls[0].StubbedType);
             Assert.Empty(calls[0].GetArguments());
             Assert.Equal(new object[] { DockStyle.Top }, calls[1].GetArguments());
+        }
+
+        [Fact]
+        public void MyBrowserDelegatesReachTextAndOnResize()
+        {
+            StubMyBrowser browser = Build<StubMyBrowser>();
+            string text = null;
+            int resizes = 0;
+            browser.TextGet = () => "from the delegate";
+            browser.TextSetString = value => text = value;
+            browser.OnResizeEventArgs = e => resizes++;
+            browser.CallBase = true;
+
+            browser.Text = "page";
+            browser.Size = new Size(30, 40);
+
+            Assert.Equal("from the delegate", browser.Text);
+            Assert.Equal("page", text);
+            Assert.Equal(1, resizes);
+        }
+
+        [Fact]
+        public void ExtendedWebBrowserDelegatesReachBackColorAndAnchor()
+        {
+            StubExtendedWebBrowser browser = Build<StubExtendedWebBrowser>();
+            AnchorStyles anchor = AnchorStyles.None;
+            browser.BackColorGet = () => Color.Red;
+            browser.AnchorSetAnchorStyles = value => anchor = value;
+
+            browser.Anchor = AnchorStyles.Left;
+
+            Assert.Equal(Color.Red, browser.BackColor);
+            Assert.Equal(AnchorStyles.Left, anchor);
         }
 
         [Fact]
