@@ -437,6 +437,12 @@ namespace BrareMex.Fakes
                 base.Dispose(disposing);
                 return;
             }
+            // Dispose(false) comes from the finalizer, not from a test. A behavior that throws
+            // there would end the whole process, so the call ends here as under the default one.
+            if (!disposing)
+            {
+                return;
+            }
             // Let the default IStubBehavior handle the situation when no delegate has been attached and when __callBase is false
             var stubBehavior = ((IStub)this).InstanceBehavior;
             // The behavior is keyed by "Dispose" with no parameter suffix, unlike "DefWndProc.m",

@@ -250,6 +250,11 @@ namespace BrareMex.Fakes
                 base.Dispose(disposing);
                 return;
             }
+            // As in StubExtendedWebBrowser: the finalizer's call never reaches the behavior.
+            if (!disposing)
+            {
+                return;
+            }
             IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             behavior.VoidResult<StubMyBrowser>(this, "Dispose");
         }

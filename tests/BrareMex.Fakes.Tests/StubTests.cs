@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BrareMex;
 using BrareMex.Fakes;
@@ -110,6 +111,13 @@ namespace BrareMex.Fakes.Tests
             StubNotImplementedException thrown = Assert.Throws<StubNotImplementedException>(() => browser.Dock);
             Assert.Contains("get_Dock", thrown.Message);
             Assert.Throws<StubNotImplementedException>(() => browser.Refresh());
+
+            // The finalizer's Dispose(false) ends quietly, as a throw there would end the process.
+            foreach (IStub stub in new IStub[] { browser, Build<StubMyBrowser>() })
+            {
+                stub.InstanceBehavior = StubBehaviors.NotImplemented;
+                stub.GetType().GetMethod("Dispose", BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(bool) }, null).Invoke(stub, new object[] { false });
+            }
         }
 
         [Fact]
