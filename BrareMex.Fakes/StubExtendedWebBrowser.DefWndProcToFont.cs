@@ -13,7 +13,7 @@ namespace BrareMex.Fakes
         protected override void DefWndProc(ref System.Windows.Forms.Message m)
         {
             var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-            if ((object)attachedStubsObserver != null)
+            if (attachedStubsObserver != null)
             {
                 // Builds the wrapper from this same overridden method, so the observer sees the
                 // stub entry point and any replay through it runs the whole dispatch again, not
@@ -28,7 +28,7 @@ namespace BrareMex.Fakes
             // instance behavior. A test that sets both a delegate and CallBase gets only the
             // delegate, and the base method never runs.
             var attachedStub = this.DefWndProcMessageRef;
-            if ((object)attachedStub != null)
+            if (attachedStub != null)
             {
                 // The delegate gets the message by ref, so any change it makes to m reaches the
                 // caller in place of the base window procedure's handling.
@@ -62,18 +62,18 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Property getters are wrapped through StubRuntime.BindProperty and not
                     // through a method group, so the observer gets a delegate bound to the
                     // DefaultCursor getter declared on Control. The flag true selects the getter.
-                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Cursor>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, typeof(System.Windows.Forms.Cursor));
+                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Cursor>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Cursor>), this, typeof(System.Windows.Forms.Control), "DefaultCursor", true, typeof(System.Windows.Forms.Cursor));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 // Returning straight from the delegate means a null cursor from the test reaches
                 // the caller as is. No fallback to the base value is made.
                 var attachedStub = this.DefaultCursorGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -98,16 +98,16 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // The declaring type passed here is Control, matching the type that first
                     // declares DefaultImeMode. Entries for the same member are then reported under
                     // one type.
-                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, typeof(System.Windows.Forms.ImeMode));
+                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.ImeMode>), this, typeof(System.Windows.Forms.Control), "DefaultImeMode", true, typeof(System.Windows.Forms.ImeMode));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DefaultImeModeGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -132,15 +132,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Padding is a value type, so the getter delegate returns a copy. Changes a
                     // caller makes to the result never reach the stub.
-                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Padding>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, typeof(System.Windows.Forms.Padding));
+                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultMargin", true, typeof(System.Windows.Forms.Padding));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DefaultMarginGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -163,15 +163,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // DefaultMaximumSize and DefaultMinimumSize share the Func<Size> delegate
                     // type. Only the member name passed here tells them apart for the observer.
-                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, typeof(System.Drawing.Size));
+                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMaximumSize", true, typeof(System.Drawing.Size));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DefaultMaximumSizeGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -196,15 +196,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Same binding as DefaultMaximumSize, but under the name "DefaultMinimumSize".
                     // Swapping the names would report calls against the wrong property.
-                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, typeof(System.Drawing.Size));
+                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.Control), "DefaultMinimumSize", true, typeof(System.Drawing.Size));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DefaultMinimumSizeGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -227,15 +227,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Bound under Control, the type that first declares DefaultPadding, so the
                     // observer reports it there.
-                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Padding>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, typeof(System.Windows.Forms.Padding));
+                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.Padding>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.Padding>), this, typeof(System.Windows.Forms.Control), "DefaultPadding", true, typeof(System.Windows.Forms.Padding));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DefaultPaddingGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -258,15 +258,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // DefaultSize is bound and reported under WebBrowser, not Control. The
                     // observer attributes calls to the overridden WebBrowser member.
-                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.WebBrowser), "DefaultSize", true, typeof(System.Drawing.Size));
+                    var wrapper = (FakesDelegates.Func<System.Drawing.Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Size>), this, typeof(System.Windows.Forms.WebBrowser), "DefaultSize", true, typeof(System.Drawing.Size));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.WebBrowser), wrapper);
                 }
                 var attachedStub = this.DefaultSizeGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -288,7 +288,7 @@ namespace BrareMex.Fakes
         protected override void DestroyHandle()
         {
             var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-            if ((object)attachedStubsObserver != null)
+            if (attachedStubsObserver != null)
             {
                 // Reports DestroyHandle to the observer through a method-group delegate of this
                 // override. As with DefWndProc, replaying it goes through the stub dispatch again.
@@ -298,7 +298,7 @@ namespace BrareMex.Fakes
             // When a delegate is attached, the base DestroyHandle never runs, so the native window
             // handle stays alive unless the delegate destroys it.
             var attachedStub = this.DestroyHandle01;
-            if ((object)attachedStub != null)
+            if (attachedStub != null)
             {
                 attachedStub();
                 return;
@@ -320,7 +320,7 @@ namespace BrareMex.Fakes
         protected override void DetachInterfaces()
         {
             var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-            if ((object)attachedStubsObserver != null)
+            if (attachedStubsObserver != null)
             {
                 var wrapper = new FakesDelegates.Action(this.DetachInterfaces);
                 // Entries for DetachInterfaces are reported under MyBrowser, the type that
@@ -328,7 +328,7 @@ namespace BrareMex.Fakes
                 attachedStubsObserver.Enter(typeof(MyBrowser), wrapper);
             }
             var attachedStub = this.DetachInterfaces01;
-            if ((object)attachedStub != null)
+            if (attachedStub != null)
             {
                 attachedStub();
                 return;
@@ -351,7 +351,7 @@ namespace BrareMex.Fakes
         protected override void DetachSink()
         {
             var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-            if ((object)attachedStubsObserver != null)
+            if (attachedStubsObserver != null)
             {
                 var wrapper = new FakesDelegates.Action(this.DetachSink);
                 // Entries for DetachSink are reported under ExtendedWebBrowser, the type that
@@ -361,7 +361,7 @@ namespace BrareMex.Fakes
             // An attached delegate replaces the base DetachSink completely, so the base sink
             // handling does not run for that call.
             var attachedStub = this.DetachSink01;
-            if ((object)attachedStub != null)
+            if (attachedStub != null)
             {
                 attachedStub();
                 return;
@@ -385,15 +385,15 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // DisplayRectangle is public here, so observer entries can come from outside
                     // code as well as the control itself.
-                    var wrapper = (FakesDelegates.Func<System.Drawing.Rectangle>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(System.Windows.Forms.Control), "DisplayRectangle", true, typeof(System.Drawing.Rectangle));
+                    var wrapper = (FakesDelegates.Func<System.Drawing.Rectangle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Rectangle>), this, typeof(System.Windows.Forms.Control), "DisplayRectangle", true, typeof(System.Drawing.Rectangle));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DisplayRectangleGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -414,7 +414,7 @@ namespace BrareMex.Fakes
         protected override void Dispose(bool disposing)
         {
             var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-            if ((object)attachedStubsObserver != null)
+            if (attachedStubsObserver != null)
             {
                 // Action<bool> binds to the Dispose(bool) overload, because that delegate shape
                 // excludes the parameterless Dispose.
@@ -426,7 +426,7 @@ namespace BrareMex.Fakes
             // With a delegate attached, base Dispose is skipped. Native resources held by the
             // browser are released only if the delegate does it.
             var attachedStub = this.DisposeBoolean;
-            if ((object)attachedStub != null)
+            if (attachedStub != null)
             {
                 attachedStub(disposing);
                 return;
@@ -461,15 +461,15 @@ namespace BrareMex.Fakes
                 // place on every get, even one answered by an attached delegate.
                 AttachBackingFieldToDock();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // The flag true binds the Dock getter. The setter below passes false for the
                     // same property name.
-                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.DockStyle>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", true, typeof(System.Windows.Forms.DockStyle));
+                    var wrapper = (FakesDelegates.Func<System.Windows.Forms.DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", true, typeof(System.Windows.Forms.DockStyle));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DockGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -489,15 +489,15 @@ namespace BrareMex.Fakes
                 // set, is the one that prepares it.
                 AttachBackingFieldToDock();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
-                    var wrapper = (FakesDelegates.Action<System.Windows.Forms.DockStyle>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", false, typeof(System.Windows.Forms.DockStyle));
+                    var wrapper = (FakesDelegates.Action<System.Windows.Forms.DockStyle>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Windows.Forms.DockStyle>), this, typeof(System.Windows.Forms.Control), "Dock", false, typeof(System.Windows.Forms.DockStyle));
                     // Passes the new DockStyle to the observer before any delegate or base setter
                     // sees it.
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper, value);
                 }
                 var attachedStub = this.DockSetDockStyle;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     // An attached setter delegate replaces base.Dock completely, so the control's
                     // layout does not change unless the delegate sets it.
@@ -529,13 +529,13 @@ namespace BrareMex.Fakes
                 // else on each get.
                 AttachBackingFieldToDoubleBuffered();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
-                    var wrapper = (FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", true, typeof(bool));
+                    var wrapper = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", true, typeof(bool));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper);
                 }
                 var attachedStub = this.DoubleBufferedGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -555,13 +555,13 @@ namespace BrareMex.Fakes
                 // a backing field attached by the behavior stays consistent.
                 AttachBackingFieldToDoubleBuffered();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
-                    var wrapper = (FakesDelegates.Action<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", false, typeof(bool));
+                    var wrapper = (FakesDelegates.Action<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<bool>), this, typeof(System.Windows.Forms.Control), "DoubleBuffered", false, typeof(bool));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.Control), wrapper, value);
                 }
                 var attachedStub = this.DoubleBufferedSetBoolean;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     attachedStub(value);
                     return;
@@ -588,14 +588,14 @@ namespace BrareMex.Fakes
             get
             {
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Focused is reported under WebBrowser, the type whose override this replaces.
-                    var wrapper = (FakesDelegates.Func<bool>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.WebBrowser), "Focused", true, typeof(bool));
+                    var wrapper = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(System.Windows.Forms.WebBrowser), "Focused", true, typeof(bool));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.WebBrowser), wrapper);
                 }
                 var attachedStub = this.FocusedGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     return attachedStub();
                 }
@@ -623,15 +623,15 @@ namespace BrareMex.Fakes
                 // DoubleBuffered.
                 AttachBackingFieldToFont();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
                     // Font is bound under WebBrowserBase, not Control, matching the type the
                     // summary names for this override.
-                    var wrapper = (FakesDelegates.Func<System.Drawing.Font>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(System.Windows.Forms.WebBrowserBase), "Font", true, typeof(System.Drawing.Font));
+                    var wrapper = (FakesDelegates.Func<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<System.Drawing.Font>), this, typeof(System.Windows.Forms.WebBrowserBase), "Font", true, typeof(System.Drawing.Font));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.WebBrowserBase), wrapper);
                 }
                 var attachedStub = this.FontGet;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     // A null Font returned by the delegate reaches callers as is. No inherited or
                     // ambient font is substituted.
@@ -652,13 +652,13 @@ namespace BrareMex.Fakes
                 // Prepares the Font backing field before the setter is observed or dispatched.
                 AttachBackingFieldToFont();
                 var attachedStubsObserver = ((IStubObservable)this).InstanceObserver;
-                if ((object)attachedStubsObserver != null)
+                if (attachedStubsObserver != null)
                 {
-                    var wrapper = (FakesDelegates.Action<System.Drawing.Font>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(System.Windows.Forms.WebBrowserBase), "Font", false, typeof(System.Drawing.Font));
+                    var wrapper = (FakesDelegates.Action<System.Drawing.Font>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<System.Drawing.Font>), this, typeof(System.Windows.Forms.WebBrowserBase), "Font", false, typeof(System.Drawing.Font));
                     attachedStubsObserver.Enter(typeof(System.Windows.Forms.WebBrowserBase), wrapper, value);
                 }
                 var attachedStub = this.FontSetFont;
-                if ((object)attachedStub != null)
+                if (attachedStub != null)
                 {
                     // The Font reference the caller passed goes to the delegate as is. The stub
                     // keeps no copy of its own.

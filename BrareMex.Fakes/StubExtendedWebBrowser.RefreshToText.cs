@@ -24,15 +24,15 @@ namespace BrareMex.Fakes
         {
             // The observer is read into a local once, so the null check and the Enter call use the
             // same instance.
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The delegate passed to Enter points back at this override, so an observer that
                 // invokes it re-enters this same dispatch rather than the base method.
-                var target = new FakesDelegates.Action(this.Refresh);
+                var observedDelegate = new FakesDelegates.Action(this.Refresh);
                 // The type given to Enter is the class that declares the overridden member, here
                 // WebBrowser, not the stub or ExtendedWebBrowser.
-                original.Enter(typeof(global::System.Windows.Forms.WebBrowser), target);
+                observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), observedDelegate);
             }
             // A delegate the test sets wins over ___callBase; both being set still skips the base
             // call.
@@ -62,13 +62,13 @@ namespace BrareMex.Fakes
 
         public override void ResetBackColor()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetBackColor);
+                var observedDelegate = new FakesDelegates.Action(this.ResetBackColor);
                 // Control, not WebBrowser, is passed here because ResetBackColor is declared on
                 // Control.
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetBackColor01 != null)
             {
@@ -90,11 +90,11 @@ namespace BrareMex.Fakes
 
         public override void ResetCursor()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetCursor);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                var observedDelegate = new FakesDelegates.Action(this.ResetCursor);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetCursor01 != null)
             {
@@ -116,11 +116,11 @@ namespace BrareMex.Fakes
 
         public override void ResetFont()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetFont);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                var observedDelegate = new FakesDelegates.Action(this.ResetFont);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetFont01 != null)
             {
@@ -142,11 +142,11 @@ namespace BrareMex.Fakes
 
         public override void ResetForeColor()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetForeColor);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                var observedDelegate = new FakesDelegates.Action(this.ResetForeColor);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetForeColor01 != null)
             {
@@ -168,11 +168,11 @@ namespace BrareMex.Fakes
 
         public override void ResetRightToLeft()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetRightToLeft);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                var observedDelegate = new FakesDelegates.Action(this.ResetRightToLeft);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetRightToLeft01 != null)
             {
@@ -194,11 +194,11 @@ namespace BrareMex.Fakes
 
         public override void ResetText()
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action(this.ResetText);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                var observedDelegate = new FakesDelegates.Action(this.ResetText);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
             }
             if (ResetText01 != null)
             {
@@ -225,13 +225,13 @@ namespace BrareMex.Fakes
                 // This runs before the observer and the delegate, so its effect happens on every
                 // read, whichever branch returns the value.
                 AttachBackingFieldToRightToLeft();
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // BindProperty with true binds the getter of RightToLeft as declared on
                     // WebBrowserBase, giving the observer a delegate of the property's own type.
-                    var target = (FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), target);
+                    var observedDelegate = (FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "RightToLeft", true, typeof(global::System.Windows.Forms.RightToLeft));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), observedDelegate);
                 }
                 if (RightToLeftGet != null)
                 {
@@ -256,13 +256,13 @@ namespace BrareMex.Fakes
                 // The setter makes the same call as the getter before anything else, so reads and
                 // writes start from the same state.
                 AttachBackingFieldToRightToLeft();
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // false selects the setter; the value being assigned goes to Enter as an extra
                     // argument so the observer can record it.
-                    var target = (FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), target, value);
+                    var observedDelegate = (FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.Windows.Forms.RightToLeft>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "RightToLeft", false, typeof(global::System.Windows.Forms.RightToLeft));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), observedDelegate, value);
                 }
                 if (RightToLeftSetRightToLeft != null)
                 {
@@ -293,13 +293,13 @@ namespace BrareMex.Fakes
         {
             get
             {
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // ScaleChildren is bound on Control because that is where the overridden
                     // property is declared.
-                    var target = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
-                    original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                    var observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ScaleChildren", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 if (ScaleChildrenGet != null)
                 {
@@ -323,11 +323,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void ScaleControl(global::System.Drawing.SizeF factor, global::System.Windows.Forms.BoundsSpecified specified)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, factor, specified);
+                var observedDelegate = new FakesDelegates.Action<global::System.Drawing.SizeF, global::System.Windows.Forms.BoundsSpecified>(this.ScaleControl);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, factor, specified);
             }
             if (ScaleControlSizeFBoundsSpecified != null)
             {
@@ -354,11 +354,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void ScaleCore(float dx, float dy)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<float, float>(this.ScaleCore);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, dx, dy);
+                var observedDelegate = new FakesDelegates.Action<float, float>(this.ScaleCore);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, dx, dy);
             }
             if (ScaleCoreSingleSingle != null)
             {
@@ -384,11 +384,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void Select(bool directed, bool forward)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<bool, bool>(this.Select);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, directed, forward);
+                var observedDelegate = new FakesDelegates.Action<bool, bool>(this.Select);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, directed, forward);
             }
             if (SelectBooleanBoolean != null)
             {
@@ -413,11 +413,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void SetBoundsCore(int x, int y, int width, int height, global::System.Windows.Forms.BoundsSpecified specified)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, x, y, width, height, specified);
+                var observedDelegate = new FakesDelegates.Action<int, int, int, int, global::System.Windows.Forms.BoundsSpecified>(this.SetBoundsCore);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, x, y, width, height, specified);
             }
             // The delegate name spells out the parameter types so that it stays distinct from
             // other SetBoundsCore overloads.
@@ -447,11 +447,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void SetClientSizeCore(int x, int y)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, x, y);
+                var observedDelegate = new FakesDelegates.Action<int, int>(this.SetClientSizeCore);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, x, y);
             }
             if (SetClientSizeCoreInt32Int32 != null)
             {
@@ -477,11 +477,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override void SetVisibleCore(bool value)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Action<bool>(this.SetVisibleCore);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, value);
+                var observedDelegate = new FakesDelegates.Action<bool>(this.SetVisibleCore);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, value);
             }
             if (SetVisibleCoreBoolean != null)
             {
@@ -508,11 +508,11 @@ namespace BrareMex.Fakes
         {
             get
             {
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    var target = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
-                    original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                    var observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowFocusCues", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 if (ShowFocusCuesGet != null)
                 {
@@ -537,11 +537,11 @@ namespace BrareMex.Fakes
         {
             get
             {
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    var target = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
-                    original.Enter(typeof(global::System.Windows.Forms.Control), target);
+                    var observedDelegate = (FakesDelegates.Func<bool>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "ShowKeyboardCues", true, typeof(bool));
+                    observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate);
                 }
                 if (ShowKeyboardCuesGet != null)
                 {
@@ -567,13 +567,13 @@ namespace BrareMex.Fakes
         {
             set
             {
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // Site is bound on WebBrowserBase, the declaring type of the overridden
                     // setter.
-                    var target = (FakesDelegates.Action<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Site", false, typeof(global::System.ComponentModel.ISite));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), target, value);
+                    var observedDelegate = (FakesDelegates.Action<global::System.ComponentModel.ISite>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<global::System.ComponentModel.ISite>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Site", false, typeof(global::System.ComponentModel.ISite));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), observedDelegate, value);
                 }
                 if (SiteSetISite != null)
                 {
@@ -602,11 +602,11 @@ namespace BrareMex.Fakes
         /// </summary>
         protected override global::System.Drawing.Size SizeFromClientSize(global::System.Drawing.Size clientSize)
         {
-            var original = ((IStubObservable)this).InstanceObserver;
-            if (original != null)
+            var observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                var target = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.SizeFromClientSize);
-                original.Enter(typeof(global::System.Windows.Forms.Control), target, clientSize);
+                var observedDelegate = new FakesDelegates.Func<global::System.Drawing.Size, global::System.Drawing.Size>(this.SizeFromClientSize);
+                observer.Enter(typeof(global::System.Windows.Forms.Control), observedDelegate, clientSize);
             }
             if (SizeFromClientSizeSize != null)
             {
@@ -629,13 +629,13 @@ namespace BrareMex.Fakes
         {
             get
             {
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // StatusText is bound on WebBrowser, unlike Text and RightToLeft, which are
                     // bound on WebBrowserBase.
-                    var target = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Windows.Forms.WebBrowser), "StatusText", true, typeof(string));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowser), target);
+                    var observedDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Windows.Forms.WebBrowser), "StatusText", true, typeof(string));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowser), observedDelegate);
                 }
                 if (StatusTextGet != null)
                 {
@@ -662,13 +662,13 @@ namespace BrareMex.Fakes
                 // Like RightToLeft, Text makes this call before any other step, in both the getter
                 // and the setter.
                 AttachBackingFieldToText();
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
                     // The observer gets a getter delegate typed Func<string>, matching the
                     // property type passed as the last argument.
-                    var target = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Text", true, typeof(string));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), target);
+                    var observedDelegate = (FakesDelegates.Func<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<string>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Text", true, typeof(string));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), observedDelegate);
                 }
                 if (TextGet != null)
                 {
@@ -689,11 +689,11 @@ namespace BrareMex.Fakes
                 // This call happens before the observer sees the assignment, so it runs even when
                 // a delegate then takes the write.
                 AttachBackingFieldToText();
-                var original = ((IStubObservable)this).InstanceObserver;
-                if (original != null)
+                var observer = ((IStubObservable)this).InstanceObserver;
+                if (observer != null)
                 {
-                    var target = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Text", false, typeof(string));
-                    original.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), target, value);
+                    var observedDelegate = (FakesDelegates.Action<string>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<string>), this, typeof(global::System.Windows.Forms.WebBrowserBase), "Text", false, typeof(string));
+                    observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), observedDelegate, value);
                 }
                 if (TextSetString != null)
                 {

@@ -18,19 +18,19 @@ namespace BrareMex.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.Func<string> __PD__ = this.ToString;
-                observer.Enter(typeof(Component), __PD__);
+                FakesDelegates.Func<string> observedDelegate = this.ToString;
+                observer.Enter(typeof(Component), observedDelegate);
             }
 
-            FakesDelegates.Func<string /*fake*/ > callback = ToString01;
+            FakesDelegates.Func<string> callback = ToString01;
             if (callback != null)
                 return callback();
             // A set callback always wins over CallBase; the real ToString runs only when no
             // callback is assigned.
             if (___callBase)
                 return base.ToString();
-            IStubBehavior __sb = ((IStub)this).InstanceBehavior;
-            return __sb.Result<StubExtendedWebBrowser, string /*stub*/>(this, "ToString");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            return behavior.Result<StubExtendedWebBrowser, string>(this, "ToString");
         }
 
         /// <summary>
@@ -41,13 +41,13 @@ namespace BrareMex.Fakes
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                FakesDelegates.RefAction<Message> __PD__ = this.WndProc;
-                observer.Enter(typeof(WebBrowser), __PD__, m);
+                FakesDelegates.RefAction<Message> observedDelegate = this.WndProc;
+                observer.Enter(typeof(WebBrowser), observedDelegate, m);
             }
 
             // Same order as ToString: observer first, then callback, then base, then the instance
             // behavior.
-            FakesDelegates.RefAction<Message /*fake*/ > callback = WndProcMessageRef;
+            FakesDelegates.RefAction<Message> callback = WndProcMessageRef;
             if (callback != null)
             {
                 callback(ref m);
@@ -59,11 +59,11 @@ namespace BrareMex.Fakes
                 base.WndProc(ref m);
                 return;
             }
-            IStubBehavior __sb = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // With no callback and no base call, the behavior may read and rewrite the message
             // through the ref, so m can come back changed.
-            __sb.ValueAtEnterAndReturn<StubExtendedWebBrowser, Message>(this, "WndProc.m", ref m);
-            __sb.VoidResult<StubExtendedWebBrowser>(this, "WndProc");
+            behavior.ValueAtEnterAndReturn<StubExtendedWebBrowser, Message>(this, "WndProc.m", ref m);
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "WndProc");
         }
     }
 }

@@ -70,17 +70,16 @@ namespace BrareMex.Fakes
         // Reading the delegate into a local once means a test that clears or replaces
         // BackgroundImageGet from another thread cannot leave a null between the check and the
         // call.
-        FakesDelegates.Func<Image> hasBackingFieldImageGet = this.BackgroundImageGet;
+        FakesDelegates.Func<Image> stub = this.BackgroundImageGet;
         // A supplied delegate always wins over CallBase, so setting CallBase to true has no effect
         // on this property while BackgroundImageGet is set.
-        if (hasBackingFieldImageGet != null)
-          return hasBackingFieldImageGet();
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.BackgroundImage;
         // Reached only with no delegate and CallBase false; the configured instance behaviour
         // decides the result, keyed by the accessor name "get_BackgroundImage".
-        global::System.Drawing.Image local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Image>(this, "get_BackgroundImage");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Image>(this, "get_BackgroundImage");
       }
       set
       {
@@ -94,12 +93,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Action<Image> d = (FakesDelegates.Action<Image>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<Image>), this, typeof(WebBrowserBase), "BackgroundImage", false, typeof(Image));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(WebBrowserBase), d, value);
         }
-        FakesDelegates.Action<Image> hasBackingFieldImageSetImage = this.BackgroundImageSetImage;
-        if (hasBackingFieldImageSetImage != null)
+        FakesDelegates.Action<Image> stub = this.BackgroundImageSetImage;
+        if (stub != null)
         {
           // The early return keeps a supplied setter from also reaching the base property or the
           // default behaviour, so a write is handled by exactly one path.
-          hasBackingFieldImageSetImage(value);
+          stub(value);
           return;
         }
         if (this.CallBase)
@@ -124,13 +123,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<ImageLayout> d = (FakesDelegates.Func<ImageLayout>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImageLayout>), this, typeof(WebBrowserBase), "BackgroundImageLayout", true, typeof(ImageLayout));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(WebBrowserBase), d);
         }
-        FakesDelegates.Func<ImageLayout> hasBackingFieldImageLayoutGet = this.BackgroundImageLayoutGet;
-        if (hasBackingFieldImageLayoutGet != null)
-          return hasBackingFieldImageLayoutGet();
+        FakesDelegates.Func<ImageLayout> stub = this.BackgroundImageLayoutGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.BackgroundImageLayout;
-        global::System.Windows.Forms.ImageLayout local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ImageLayout>(this, "get_BackgroundImageLayout");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ImageLayout>(this, "get_BackgroundImageLayout");
       }
       set
       {
@@ -141,10 +139,10 @@ namespace BrareMex.Fakes
           FakesDelegates.Action<ImageLayout> d = (FakesDelegates.Action<ImageLayout>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImageLayout>), this, typeof(WebBrowserBase), "BackgroundImageLayout", false, typeof(ImageLayout));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(WebBrowserBase), d, value);
         }
-        FakesDelegates.Action<ImageLayout> hasBackingFieldImageLayoutSetImageLayout = this.BackgroundImageLayoutSetImageLayout;
-        if (hasBackingFieldImageLayoutSetImageLayout != null)
+        FakesDelegates.Action<ImageLayout> stub = this.BackgroundImageLayoutSetImageLayout;
+        if (stub != null)
         {
-          hasBackingFieldImageLayoutSetImageLayout(value);
+          stub(value);
           return;
         }
         if (this.CallBase)
@@ -167,13 +165,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<BindingContext> d = (FakesDelegates.Func<BindingContext>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<BindingContext>), this, typeof(Control), "BindingContext", true, typeof(BindingContext));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d);
         }
-        FakesDelegates.Func<BindingContext> hasBackingFieldBindingContextGet = this.BindingContextGet;
-        if (hasBackingFieldBindingContextGet != null)
-          return hasBackingFieldBindingContextGet();
+        FakesDelegates.Func<BindingContext> stub = this.BindingContextGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.BindingContext;
-        global::System.Windows.Forms.BindingContext local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, BindingContext>(this, "get_BindingContext");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, BindingContext>(this, "get_BindingContext");
       }
       set
       {
@@ -184,10 +181,10 @@ namespace BrareMex.Fakes
           FakesDelegates.Action<BindingContext> d = (FakesDelegates.Action<BindingContext>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<BindingContext>), this, typeof(Control), "BindingContext", false, typeof(BindingContext));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d, value);
         }
-        FakesDelegates.Action<BindingContext> hasBackingFieldBindingContextSetBindingContext = this.BindingContextSetBindingContext;
-        if (hasBackingFieldBindingContextSetBindingContext != null)
+        FakesDelegates.Action<BindingContext> stub = this.BindingContextSetBindingContext;
+        if (stub != null)
         {
-          hasBackingFieldBindingContextSetBindingContext(value);
+          stub(value);
           return;
         }
         if (this.CallBase)
@@ -211,15 +208,14 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<bool> d = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanEnableIme", true, typeof(bool));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.Control), d);
         }
-        FakesDelegates.Func<bool> hasBackingFieldCanEnableImeGet = this.CanEnableImeGet;
-        if (hasBackingFieldCanEnableImeGet != null)
-          return hasBackingFieldCanEnableImeGet();
+        FakesDelegates.Func<bool> stub = this.CanEnableImeGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.CanEnableIme;
         // With no delegate and CallBase false, the result comes from the instance behaviour rather
         // than from the control's own rule for enabling the input method editor.
-        bool local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, bool>(this, "get_CanEnableIme");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, bool>(this, "get_CanEnableIme");
       }
     }
     
@@ -235,13 +231,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<bool> d = (FakesDelegates.Func<bool>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<bool>), this, typeof(global::System.Windows.Forms.Control), "CanRaiseEvents", true, typeof(bool));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.Control), d);
         }
-        FakesDelegates.Func<bool> hasBackingFieldCanRaiseEventsGet = this.CanRaiseEventsGet;
-        if (hasBackingFieldCanRaiseEventsGet != null)
-          return hasBackingFieldCanRaiseEventsGet();
+        FakesDelegates.Func<bool> stub = this.CanRaiseEventsGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.CanRaiseEvents;
-        bool local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, bool>(this, "get_CanRaiseEvents");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, bool>(this, "get_CanRaiseEvents");
       }
     }
     
@@ -256,13 +251,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<ContextMenu> d = (FakesDelegates.Func<ContextMenu>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenu>), this, typeof(Control), "ContextMenu", true, typeof(ContextMenu));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d);
         }
-        FakesDelegates.Func<ContextMenu> hasBackingFieldContextMenuGet = this.ContextMenuGet;
-        if (hasBackingFieldContextMenuGet != null)
-          return hasBackingFieldContextMenuGet();
+        FakesDelegates.Func<ContextMenu> stub = this.ContextMenuGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.ContextMenu;
-        global::System.Windows.Forms.ContextMenu local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ContextMenu>(this, "get_ContextMenu");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ContextMenu>(this, "get_ContextMenu");
       }
       set
       {
@@ -272,10 +266,10 @@ namespace BrareMex.Fakes
           FakesDelegates.Action<ContextMenu> d = (FakesDelegates.Action<ContextMenu>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenu>), this, typeof(Control), "ContextMenu", false, typeof(ContextMenu));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d, value);
         }
-        FakesDelegates.Action<ContextMenu> hasBackingFieldContextMenuSetContextMenu = this.ContextMenuSetContextMenu;
-        if (hasBackingFieldContextMenuSetContextMenu != null)
+        FakesDelegates.Action<ContextMenu> stub = this.ContextMenuSetContextMenu;
+        if (stub != null)
         {
-          hasBackingFieldContextMenuSetContextMenu(value);
+          stub(value);
           return;
         }
         if (this.CallBase)
@@ -298,13 +292,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<ContextMenuStrip> d = (FakesDelegates.Func<ContextMenuStrip>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<ContextMenuStrip>), this, typeof(Control), "ContextMenuStrip", true, typeof(ContextMenuStrip));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d);
         }
-        FakesDelegates.Func<ContextMenuStrip> hasBackingFieldContextMenuStripGet = this.ContextMenuStripGet;
-        if (hasBackingFieldContextMenuStripGet != null)
-          return hasBackingFieldContextMenuStripGet();
+        FakesDelegates.Func<ContextMenuStrip> stub = this.ContextMenuStripGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.ContextMenuStrip;
-        global::System.Windows.Forms.ContextMenuStrip local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ContextMenuStrip>(this, "get_ContextMenuStrip");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, ContextMenuStrip>(this, "get_ContextMenuStrip");
       }
       set
       {
@@ -314,10 +307,10 @@ namespace BrareMex.Fakes
           FakesDelegates.Action<ContextMenuStrip> d = (FakesDelegates.Action<ContextMenuStrip>) StubRuntime.BindProperty(typeof(FakesDelegates.Action<ContextMenuStrip>), this, typeof(Control), "ContextMenuStrip", false, typeof(ContextMenuStrip));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(Control), d, value);
         }
-        FakesDelegates.Action<ContextMenuStrip> hasBackingFieldContextMenuStripSetContextMenuStrip = this.ContextMenuStripSetContextMenuStrip;
-        if (hasBackingFieldContextMenuStripSetContextMenuStrip != null)
+        FakesDelegates.Action<ContextMenuStrip> stub = this.ContextMenuStripSetContextMenuStrip;
+        if (stub != null)
         {
-          hasBackingFieldContextMenuStripSetContextMenuStrip(value);
+          stub(value);
           return;
         }
         if (this.CallBase)
@@ -343,15 +336,14 @@ namespace BrareMex.Fakes
       }
       // The 01 suffix on the field separates the replacement delegate from the method of the same
       // name that it stands in for.
-      FakesDelegates.Func<AccessibleObject> hasBackingFieldCreateAccessibilityInstance01 = this.CreateAccessibilityInstance01;
-      if (hasBackingFieldCreateAccessibilityInstance01 != null)
-        return hasBackingFieldCreateAccessibilityInstance01();
+      FakesDelegates.Func<AccessibleObject> stub = this.CreateAccessibilityInstance01;
+      if (stub != null)
+        return stub();
       // Leaving CallBase false while the control is created means the default behaviour supplies
       // the accessibility object instead of the real control.
       if (this.CallBase)
         return base.CreateAccessibilityInstance();
-      global::System.Windows.Forms.AccessibleObject local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, AccessibleObject>(this, "CreateAccessibilityInstance");
-      return local;
+      return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, AccessibleObject>(this, "CreateAccessibilityInstance");
     }
     
     /// <summary>Allows a fake to be substituted in place of Control.CreateControlsInstance()</summary>
@@ -365,15 +357,14 @@ namespace BrareMex.Fakes
         FakesDelegates.Func<Control.ControlCollection> d = new FakesDelegates.Func<Control.ControlCollection>(this.CreateControlsInstance);
         ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.Control), d);
       }
-      FakesDelegates.Func<Control.ControlCollection> hasBackingFieldCreateControlsInstance01 = this.CreateControlsInstance01;
-      if (hasBackingFieldCreateControlsInstance01 != null)
-        return hasBackingFieldCreateControlsInstance01();
+      FakesDelegates.Func<Control.ControlCollection> stub = this.CreateControlsInstance01;
+      if (stub != null)
+        return stub();
       // Only this path builds the real child-control collection; the default behaviour may return
       // anything it is configured to.
       if (this.CallBase)
         return base.CreateControlsInstance();
-      global::System.Windows.Forms.Control.ControlCollection local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Control.ControlCollection>(this, "CreateControlsInstance");
-      return local;
+      return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Control.ControlCollection>(this, "CreateControlsInstance");
     }
     
     /// <summary>Allows a fake to be substituted in place of Control.CreateHandle()</summary>
@@ -386,12 +377,12 @@ namespace BrareMex.Fakes
         FakesDelegates.Action d = new FakesDelegates.Action(this.CreateHandle);
         ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.Control), d);
       }
-      FakesDelegates.Action hasBackingFieldCreateHandle01 = this.CreateHandle01;
-      if (hasBackingFieldCreateHandle01 != null)
+      FakesDelegates.Action stub = this.CreateHandle01;
+      if (stub != null)
       {
         // A supplied delegate replaces handle creation entirely; the base control then gets no
         // window handle unless the delegate creates one.
-        hasBackingFieldCreateHandle01();
+        stub();
         return;
       }
       if (this.CallBase)
@@ -414,13 +405,12 @@ namespace BrareMex.Fakes
           FakesDelegates.Func<CreateParams> d = (FakesDelegates.Func<CreateParams>) StubRuntime.BindProperty(typeof(FakesDelegates.Func<CreateParams>), this, typeof(global::System.Windows.Forms.Control), "CreateParams", true, typeof(CreateParams));
           ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.Control), d);
         }
-        FakesDelegates.Func<CreateParams> hasBackingFieldCreateParamsGet = this.CreateParamsGet;
-        if (hasBackingFieldCreateParamsGet != null)
-          return hasBackingFieldCreateParamsGet();
+        FakesDelegates.Func<CreateParams> stub = this.CreateParamsGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.CreateParams;
-        global::System.Windows.Forms.CreateParams local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, CreateParams>(this, "get_CreateParams");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, CreateParams>(this, "get_CreateParams");
       }
     }
     
@@ -434,10 +424,10 @@ namespace BrareMex.Fakes
         FakesDelegates.Action d = new FakesDelegates.Action(this.CreateSink);
         ((IStubObservable)this).InstanceObserver.Enter(typeof(global::BrareMex.ExtendedWebBrowser), d);
       }
-      FakesDelegates.Action hasBackingFieldCreateSink01 = this.CreateSink01;
-      if (hasBackingFieldCreateSink01 != null)
+      FakesDelegates.Action stub = this.CreateSink01;
+      if (stub != null)
       {
-        hasBackingFieldCreateSink01();
+        stub();
         return;
       }
       if (this.CallBase)
@@ -460,15 +450,14 @@ namespace BrareMex.Fakes
         FakesDelegates.Func<WebBrowserSiteBase> d = new FakesDelegates.Func<WebBrowserSiteBase>(this.CreateWebBrowserSiteBase);
         ((IStubObservable)this).InstanceObserver.Enter(typeof(global::System.Windows.Forms.WebBrowser), d);
       }
-      FakesDelegates.Func<WebBrowserSiteBase> hasBackingFieldCreateWebBrowserSiteBase01 = this.CreateWebBrowserSiteBase01;
-      if (hasBackingFieldCreateWebBrowserSiteBase01 != null)
-        return hasBackingFieldCreateWebBrowserSiteBase01();
+      FakesDelegates.Func<WebBrowserSiteBase> stub = this.CreateWebBrowserSiteBase01;
+      if (stub != null)
+        return stub();
       // With CallBase true the control gets its real site object; otherwise the delegate or the
       // instance behaviour supplies it.
       if (this.CallBase)
         return base.CreateWebBrowserSiteBase();
-      global::System.Windows.Forms.WebBrowserSiteBase local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, WebBrowserSiteBase>(this, "CreateWebBrowserSiteBase");
-      return local;
+      return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, WebBrowserSiteBase>(this, "CreateWebBrowserSiteBase");
     }
     
     /// <summary>Gets or sets the stub of WebBrowserBase.Cursor()</summary>
@@ -484,13 +473,12 @@ namespace BrareMex.Fakes
         }
         // As with the other properties, a supplied CursorGet takes priority over both CallBase and
         // the default behaviour.
-        FakesDelegates.Func<Cursor> hasBackingFieldCursorGet = this.CursorGet;
-        if (hasBackingFieldCursorGet != null)
-          return hasBackingFieldCursorGet();
+        FakesDelegates.Func<Cursor> stub = this.CursorGet;
+        if (stub != null)
+          return stub();
         if (this.CallBase)
           return base.Cursor;
-        global::System.Windows.Forms.Cursor local = ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Cursor>(this, "get_Cursor");
-        return local;
+        return ((IStub) this).InstanceBehavior.Result<global::BrareMex.Fakes.StubExtendedWebBrowser, Cursor>(this, "get_Cursor");
       }
       set
       {
@@ -502,10 +490,10 @@ namespace BrareMex.Fakes
         }
         // The assigned cursor goes to the supplied setter only; the base property is left
         // untouched.
-        FakesDelegates.Action<Cursor> hasBackingFieldCursorSetCursor = this.CursorSetCursor;
-        if (hasBackingFieldCursorSetCursor != null)
+        FakesDelegates.Action<Cursor> stub = this.CursorSetCursor;
+        if (stub != null)
         {
-          hasBackingFieldCursorSetCursor(value);
+          stub(value);
           return;
         }
         if (this.CallBase)

@@ -51,26 +51,26 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int>(((global::BrareMex.IViewObject)this).Draw);
                 // The observer gets the rectangles as they stand at entry; changes a callback
                 // later makes through the ref parameters are not seen here.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hdcTargetDev, hdcDraw, lprcBounds, lprcWBounds, pfnContinue, dwContinue);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, dwDrawAspect, lindex, pvAspect, ptd, hdcTargetDev, hdcDraw, lprcBounds, lprcWBounds, pfnContinue, dwContinue);
             }
             global::Microsoft.QualityTools.Testing.Fakes.Delegates.CSharpHelperDelegates.Ref6Ref7Func11<uint, int, nint, nint, nint, nint, global::System.Drawing.Rectangle, global::System.Drawing.Rectangle, nint, uint, int> callback = this.DrawUInt32Int32IntPtrIntPtrIntPtrIntPtrRectangleRefRectangleRefIntPtrUInt32;
             // Both rectangles are passed by ref, so a callback can write the bounds the caller
             // sees after the call returns.
             if (callback != null)
                 return callback(dwDrawAspect, lindex, pvAspect, ptd, hdcTargetDev, hdcDraw, ref lprcBounds, ref lprcWBounds, pfnContinue, dwContinue);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Without a callback the behavior may supply values for both rectangles before the
             // result is asked for; the bounds are handled first, then the second rectangle, then
             // the return value.
-            __sb.ValueAtEnterAndReturn<global::BrareMex.Fakes.StubIViewObject, global::System.Drawing.Rectangle>(this, "CSharpHelper.IViewObject.Draw.lprcBounds", ref lprcBounds);
-            __sb.ValueAtEnterAndReturn<global::BrareMex.Fakes.StubIViewObject, global::System.Drawing.Rectangle>(this, "CSharpHelper.IViewObject.Draw.lprcWBounds", ref lprcWBounds);
+            behavior.ValueAtEnterAndReturn<global::BrareMex.Fakes.StubIViewObject, global::System.Drawing.Rectangle>(this, "CSharpHelper.IViewObject.Draw.lprcBounds", ref lprcBounds);
+            behavior.ValueAtEnterAndReturn<global::BrareMex.Fakes.StubIViewObject, global::System.Drawing.Rectangle>(this, "CSharpHelper.IViewObject.Draw.lprcWBounds", ref lprcWBounds);
             // The int returned is whatever the behavior gives, so a test that needs a particular
             // status code must set the delegate or a behavior that yields it.
-            return __sb.Result<global::BrareMex.Fakes.StubIViewObject, int /* int */>(this, "CSharpHelper.IViewObject.Draw");
+            return behavior.Result<global::BrareMex.Fakes.StubIViewObject, int>(this, "CSharpHelper.IViewObject.Draw");
         }
 
         /// <summary>
@@ -82,20 +82,20 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int>(((global::BrareMex.IViewObject)this).Freeze);
                 // The pointers are passed as plain values, so the observer records the addresses,
                 // not what they point at.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, pdwFreeze);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, dwDrawAspect, lindex, pvAspect, pdwFreeze);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, int> callback = this.FreezeInt32Int32IntPtrIntPtr;
             // A callback here replaces the whole call; the behavior is never consulted once a
             // delegate is set.
             if (callback != null)
                 return callback(dwDrawAspect, lindex, pvAspect, pdwFreeze);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // The status code falls to the instance behavior when no delegate is assigned.
-            return __sb.Result<global::BrareMex.Fakes.StubIViewObject, int /* int */>(this, "CSharpHelper.IViewObject.Freeze");
+            return behavior.Result<global::BrareMex.Fakes.StubIViewObject, int>(this, "CSharpHelper.IViewObject.Freeze");
         }
 
         /// <summary>
@@ -107,11 +107,11 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]>(((global::BrareMex.IViewObject)this).GetAdvise);
                 // The arrays are passed by reference, so anything a callback writes into them is
                 // seen by the caller.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, paspects, advf, pAdvSink);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, paspects, advf, pAdvSink);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int[], int[], IAdviseSink[]> callback = this.GetAdviseInt32ArrayInt32ArrayIAdviseSinkArray;
             if (callback != null)
@@ -119,10 +119,10 @@ namespace BrareMex.Fakes
                 callback(paspects, advf, pAdvSink);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no callback the behavior gets no access to the arrays and only decides how a
             // void call ends, so they are left as passed in.
-            __sb.VoidResult<global::BrareMex.Fakes.StubIViewObject>(this, "CSharpHelper.IViewObject.GetAdvise");
+            behavior.VoidResult<global::BrareMex.Fakes.StubIViewObject>(this, "CSharpHelper.IViewObject.GetAdvise");
         }
 
         /// <summary>
@@ -134,18 +134,18 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int>(((global::BrareMex.IViewObject)this).GetColorSet);
                 // All six arguments go to the observer in declaration order.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwDrawAspect, lindex, pvAspect, ptd, hicTargetDev, ppColorSet);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, dwDrawAspect, lindex, pvAspect, ptd, hicTargetDev, ppColorSet);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int, IntPtr, IntPtr, IntPtr, IntPtr, int> callback = this.GetColorSetInt32Int32IntPtrIntPtrIntPtrIntPtr;
             if (callback != null)
                 return callback(dwDrawAspect, lindex, pvAspect, ptd, hicTargetDev, ppColorSet);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // With no callback the behavior gets no chance to write through ppColorSet; only the
             // returned status comes from it.
-            return __sb.Result<global::BrareMex.Fakes.StubIViewObject, int /* int */>(this, "CSharpHelper.IViewObject.GetColorSet");
+            return behavior.Result<global::BrareMex.Fakes.StubIViewObject, int>(this, "CSharpHelper.IViewObject.GetColorSet");
         }
 
         /// <summary>
@@ -157,11 +157,11 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink>(((global::BrareMex.IViewObject)this).SetAdvise);
                 // The sink object itself is handed to the observer, so a test can check which sink
                 // was registered.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, aspects, advf, pAdvSink);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, aspects, advf, pAdvSink);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<int, int, IAdviseSink> callback = this.SetAdviseInt32Int32IAdviseSink;
             if (callback != null)
@@ -169,9 +169,9 @@ namespace BrareMex.Fakes
                 callback(aspects, advf, pAdvSink);
                 return;
             }
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // A void call with no callback leaves the outcome to the behavior alone.
-            __sb.VoidResult<global::BrareMex.Fakes.StubIViewObject>(this, "CSharpHelper.IViewObject.SetAdvise");
+            behavior.VoidResult<global::BrareMex.Fakes.StubIViewObject>(this, "CSharpHelper.IViewObject.SetAdvise");
         }
 
         /// <summary>
@@ -183,18 +183,18 @@ namespace BrareMex.Fakes
             global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
             if (observer != null)
             {
-                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> __PD__ =
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> observedDelegate =
                     new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int>(((global::BrareMex.IViewObject)this).Unfreeze);
                 // The freeze token passed in reaches the observer unchanged, so tests can pair it
                 // with the value an earlier Freeze returned.
-                observer.Enter(typeof(global::BrareMex.IViewObject), __PD__, dwFreeze);
+                observer.Enter(typeof(global::BrareMex.IViewObject), observedDelegate, dwFreeze);
             }
             global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, int> callback = this.UnfreezeInt32;
             if (callback != null)
                 return callback(dwFreeze);
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior __sb = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior behavior = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior;
             // Without a callback the result again comes from the instance behavior.
-            return __sb.Result<global::BrareMex.Fakes.StubIViewObject, int /* int */>(this, "CSharpHelper.IViewObject.Unfreeze");
+            return behavior.Result<global::BrareMex.Fakes.StubIViewObject, int>(this, "CSharpHelper.IViewObject.Unfreeze");
         }
     
     }

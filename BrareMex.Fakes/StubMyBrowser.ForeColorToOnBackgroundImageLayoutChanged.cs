@@ -42,8 +42,8 @@ namespace BrareMex.Fakes
                 {
                     // BindProperty receives true for the getter, so the delegate handed to the
                     // observer reads ForeColor rather than writes it.
-                    FakesDelegates.Func<Color> sender = (FakesDelegates.Func<Color>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(WebBrowserBase), "ForeColor", true, typeof(Color));
-                    instanceObserver.Enter(typeof(WebBrowserBase), sender);
+                    FakesDelegates.Func<Color> observedDelegate = (FakesDelegates.Func<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Color>), this, typeof(WebBrowserBase), "ForeColor", true, typeof(Color));
+                    instanceObserver.Enter(typeof(WebBrowserBase), observedDelegate);
                 }
                 // A test-supplied ForeColorGet wins over everything below: the base value and the
                 // default behavior are never consulted. For example, ForeColorGet = () =>
@@ -74,8 +74,8 @@ namespace BrareMex.Fakes
                 {
                     // False selects the setter; the new value is passed to Enter alongside the
                     // bound delegate so the observer sees the assigned colour.
-                    FakesDelegates.Action<Color> sender = (FakesDelegates.Action<Color>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(WebBrowserBase), "ForeColor", false, typeof(Color));
-                    instanceObserver.Enter(typeof(WebBrowserBase), sender, value);
+                    FakesDelegates.Action<Color> observedDelegate = (FakesDelegates.Action<Color>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Color>), this, typeof(WebBrowserBase), "ForeColor", false, typeof(Color));
+                    instanceObserver.Enter(typeof(WebBrowserBase), observedDelegate, value);
                 }
                 // When ForeColorSetColor is set, the value goes only to that delegate and
                 // base.ForeColor is left unchanged.
@@ -109,8 +109,8 @@ namespace BrareMex.Fakes
             {
                 // The delegate is bound to this virtual method, so if the observer invokes it, the
                 // call lands back in this override and runs the dispatch again.
-                FakesDelegates.Func<int, AccessibleObject> sender = new FakesDelegates.Func<int, AccessibleObject>(this.GetAccessibilityObjectById);
-                instanceObserver.Enter(typeof(Control), sender, objectId);
+                FakesDelegates.Func<int, AccessibleObject> observedDelegate = new FakesDelegates.Func<int, AccessibleObject>(this.GetAccessibilityObjectById);
+                instanceObserver.Enter(typeof(Control), observedDelegate, objectId);
             }
             FakesDelegates.Func<int, AccessibleObject> func = this.GetAccessibilityObjectByIdInt32;
             if (func != null)
@@ -135,8 +135,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Size, Size> sender = new FakesDelegates.Func<Size, Size>(this.GetPreferredSize);
-                instanceObserver.Enter(typeof(Control), sender, proposedSize);
+                FakesDelegates.Func<Size, Size> observedDelegate = new FakesDelegates.Func<Size, Size>(this.GetPreferredSize);
+                instanceObserver.Enter(typeof(Control), observedDelegate, proposedSize);
             }
             // The delegate's name carries the parameter type, which tells overloads apart; the
             // same convention gives GetScaledBoundsRectangleSizeFBoundsSpecified below.
@@ -162,8 +162,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Rectangle, SizeF, BoundsSpecified, Rectangle> sender = new FakesDelegates.Func<Rectangle, SizeF, BoundsSpecified, Rectangle>(this.GetScaledBounds);
-                instanceObserver.Enter(typeof(Control), sender, bounds, factor, specified);
+                FakesDelegates.Func<Rectangle, SizeF, BoundsSpecified, Rectangle> observedDelegate = new FakesDelegates.Func<Rectangle, SizeF, BoundsSpecified, Rectangle>(this.GetScaledBounds);
+                instanceObserver.Enter(typeof(Control), observedDelegate, bounds, factor, specified);
             }
             // When this delegate is set, no scaling is applied by the control; the returned
             // rectangle is used as is.
@@ -189,10 +189,10 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Type, object> sender = new FakesDelegates.Func<Type, object>(this.GetService);
+                FakesDelegates.Func<Type, object> observedDelegate = new FakesDelegates.Func<Type, object>(this.GetService);
                 // The requested Type is reported before any lookup, so observed calls are recorded
                 // even when the delegate then throws.
-                instanceObserver.Enter(typeof(Component), sender, service);
+                instanceObserver.Enter(typeof(Component), observedDelegate, service);
             }
             FakesDelegates.Func<Type, object> func = this.GetServiceType;
             if (func != null)
@@ -222,8 +222,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<ImeMode> sender = (FakesDelegates.Func<ImeMode>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
-                    instanceObserver.Enter(typeof(Control), sender);
+                    FakesDelegates.Func<ImeMode> observedDelegate = (FakesDelegates.Func<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<ImeMode>), this, typeof(Control), "ImeModeBase", true, typeof(ImeMode));
+                    instanceObserver.Enter(typeof(Control), observedDelegate);
                 }
                 FakesDelegates.Func<ImeMode> func = this.ImeModeBaseGet;
                 if (func != null)
@@ -243,8 +243,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<ImeMode> sender = (FakesDelegates.Action<ImeMode>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
-                    instanceObserver.Enter(typeof(Control), sender, value);
+                    FakesDelegates.Action<ImeMode> observedDelegate = (FakesDelegates.Action<ImeMode>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<ImeMode>), this, typeof(Control), "ImeModeBase", false, typeof(ImeMode));
+                    instanceObserver.Enter(typeof(Control), observedDelegate, value);
                 }
                 // A set ImeModeBaseSetImeMode swallows the assignment: base.ImeModeBase only
                 // changes when no delegate exists and ___callBase is true.
@@ -274,8 +274,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action sender = new FakesDelegates.Action(this.InitLayout);
-                instanceObserver.Enter(typeof(Control), sender);
+                FakesDelegates.Action observedDelegate = new FakesDelegates.Action(this.InitLayout);
+                instanceObserver.Enter(typeof(Control), observedDelegate);
             }
             // The trailing digits only make the delegate name unique, since this method has no
             // parameter types to append.
@@ -364,10 +364,10 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<char, bool> sender = new FakesDelegates.Func<char, bool>(this.IsInputChar);
+                FakesDelegates.Func<char, bool> observedDelegate = new FakesDelegates.Func<char, bool>(this.IsInputChar);
                 // Reported as a WebBrowserBase member, unlike IsInputKey below, which is reported
                 // as Control.
-                instanceObserver.Enter(typeof(WebBrowserBase), sender, charCode);
+                instanceObserver.Enter(typeof(WebBrowserBase), observedDelegate, charCode);
             }
             FakesDelegates.Func<char, bool> func = this.IsInputCharChar;
             if (func != null)
@@ -391,8 +391,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Func<Keys, bool> sender = new FakesDelegates.Func<Keys, bool>(this.IsInputKey);
-                instanceObserver.Enter(typeof(Control), sender, keyData);
+                FakesDelegates.Func<Keys, bool> observedDelegate = new FakesDelegates.Func<Keys, bool>(this.IsInputKey);
+                instanceObserver.Enter(typeof(Control), observedDelegate, keyData);
             }
             FakesDelegates.Func<Keys, bool> func = this.IsInputKeyKeys;
             if (func != null)
@@ -417,8 +417,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<LayoutEngine> sender = (FakesDelegates.Func<LayoutEngine>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<LayoutEngine>), this, typeof(Control), "LayoutEngine", true, typeof(LayoutEngine));
-                    instanceObserver.Enter(typeof(Control), sender);
+                    FakesDelegates.Func<LayoutEngine> observedDelegate = (FakesDelegates.Func<LayoutEngine>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<LayoutEngine>), this, typeof(Control), "LayoutEngine", true, typeof(LayoutEngine));
+                    instanceObserver.Enter(typeof(Control), observedDelegate);
                 }
                 // A test can return any LayoutEngine here, and the control will use it when laying
                 // out child controls.
@@ -452,8 +452,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<Size> sender = (FakesDelegates.Func<Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
-                    instanceObserver.Enter(typeof(Control), sender);
+                    FakesDelegates.Func<Size> observedDelegate = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MaximumSize", true, typeof(Size));
+                    instanceObserver.Enter(typeof(Control), observedDelegate);
                 }
                 FakesDelegates.Func<Size> func = this.MaximumSizeGet;
                 if (func != null)
@@ -473,8 +473,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<Size> sender = (FakesDelegates.Action<Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
-                    instanceObserver.Enter(typeof(Control), sender, value);
+                    FakesDelegates.Action<Size> observedDelegate = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MaximumSize", false, typeof(Size));
+                    instanceObserver.Enter(typeof(Control), observedDelegate, value);
                 }
                 // If MaximumSizeSetSize is set, the base limit is never updated, so a later base
                 // read can still show the old value.
@@ -507,8 +507,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Func<Size> sender = (FakesDelegates.Func<Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
-                    instanceObserver.Enter(typeof(Control), sender);
+                    FakesDelegates.Func<Size> observedDelegate = (FakesDelegates.Func<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Func<Size>), this, typeof(Control), "MinimumSize", true, typeof(Size));
+                    instanceObserver.Enter(typeof(Control), observedDelegate);
                 }
                 FakesDelegates.Func<Size> func = this.MinimumSizeGet;
                 if (func != null)
@@ -530,8 +530,8 @@ namespace BrareMex.Fakes
                 IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
                 if (instanceObserver != null)
                 {
-                    FakesDelegates.Action<Size> sender = (FakesDelegates.Action<Size>)(object)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
-                    instanceObserver.Enter(typeof(Control), sender, value);
+                    FakesDelegates.Action<Size> observedDelegate = (FakesDelegates.Action<Size>)StubRuntime.BindProperty(typeof(FakesDelegates.Action<Size>), this, typeof(Control), "MinimumSize", false, typeof(Size));
+                    instanceObserver.Enter(typeof(Control), observedDelegate, value);
                 }
                 // A delegate takes the value in place of base.MinimumSize, so no clamping by the
                 // control happens on this path.
@@ -561,8 +561,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<Rectangle> sender = new FakesDelegates.Action<Rectangle>(this.NotifyInvalidate);
-                instanceObserver.Enter(typeof(Control), sender, invalidatedArea);
+                FakesDelegates.Action<Rectangle> observedDelegate = new FakesDelegates.Action<Rectangle>(this.NotifyInvalidate);
+                instanceObserver.Enter(typeof(Control), observedDelegate, invalidatedArea);
             }
             FakesDelegates.Action<Rectangle> action = this.NotifyInvalidateRectangle;
             if (action != null)
@@ -591,8 +591,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> sender = new FakesDelegates.Action<EventArgs>(this.OnAutoSizeChanged);
-                instanceObserver.Enter(typeof(Control), sender, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnAutoSizeChanged);
+                instanceObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnAutoSizeChangedEventArgs;
             if (action != null)
@@ -621,8 +621,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> sender = new FakesDelegates.Action<EventArgs>(this.OnBackColorChanged);
-                instanceObserver.Enter(typeof(WebBrowserBase), sender, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnBackColorChanged);
+                instanceObserver.Enter(typeof(WebBrowserBase), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnBackColorChangedEventArgs;
             if (action != null)
@@ -651,8 +651,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> sender = new FakesDelegates.Action<EventArgs>(this.OnBackgroundImageChanged);
-                instanceObserver.Enter(typeof(Control), sender, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnBackgroundImageChanged);
+                instanceObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnBackgroundImageChangedEventArgs;
             if (action != null)
@@ -679,8 +679,8 @@ namespace BrareMex.Fakes
             IStubObserver instanceObserver = ((IStubObservable)this).InstanceObserver;
             if (instanceObserver != null)
             {
-                FakesDelegates.Action<EventArgs> sender = new FakesDelegates.Action<EventArgs>(this.OnBackgroundImageLayoutChanged);
-                instanceObserver.Enter(typeof(Control), sender, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = new FakesDelegates.Action<EventArgs>(this.OnBackgroundImageLayoutChanged);
+                instanceObserver.Enter(typeof(Control), observedDelegate, e);
             }
             FakesDelegates.Action<EventArgs> action = this.OnBackgroundImageLayoutChangedEventArgs;
             if (action != null)

@@ -39,10 +39,10 @@ using System;
             // Copying the field into a local means the null check and the invocation use the same
             // delegate, even if the field is reassigned in between, for instance by the observer
             // during Enter.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnFontChangedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnFontChangedEventArgs;
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 // Returning here makes the delegate a full replacement: neither the base
                 // FontChanged handling nor the behavior runs, so FontChanged subscribers on the
                 // control are not notified.
@@ -75,10 +75,10 @@ using System;
             // The field name is the method name followed by the parameter type name,
             // OnForeColorChanged plus EventArgs, which is how a test finds the field that replaces
             // this method.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnForeColorChangedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnForeColorChangedEventArgs;
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -107,10 +107,10 @@ using System;
             // The delegate gets the very GiveFeedbackEventArgs object the caller passed, so any
             // change it makes, such as to UseDefaultCursors, is what the caller reads after the
             // call.
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> inst = this.OnGiveFeedbackGiveFeedbackEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.GiveFeedbackEventArgs> stub = this.OnGiveFeedbackGiveFeedbackEventArgs;
+            if (stub != null)
             {
-                inst(gfbevent);
+                stub(gfbevent);
                 return;
             }
             if (this.___callBase)
@@ -135,12 +135,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnGotFocus), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnGotFocusEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnGotFocusEventArgs;
+            if (stub != null)
             {
                 // There is no try or catch around the call, so an exception thrown by the test's
                 // delegate reaches the caller and none of the later branches run.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -165,13 +165,13 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnHandleCreated), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnHandleCreatedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnHandleCreatedEventArgs;
+            if (stub != null)
             {
                 // Replacing this method with a delegate skips the base handle-created processing
                 // entirely; a test that needs the real control's work after its handle is created
                 // must leave this field null and set ___callBase.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -196,10 +196,10 @@ using System;
             // the type to the observer.
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnHandleDestroyed), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnHandleDestroyedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnHandleDestroyedEventArgs;
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -222,12 +222,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs>(this.OnHelpRequested), hevent);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs> inst = this.OnHelpRequestedHelpEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.HelpEventArgs> stub = this.OnHelpRequestedHelpEventArgs;
+            if (stub != null)
             {
                 // The HelpEventArgs object is passed through unchanged; if the delegate sets its
                 // Handled flag, the caller sees that value after the call returns.
-                inst(hevent);
+                stub(hevent);
                 return;
             }
             if (this.___callBase)
@@ -252,12 +252,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnImeModeChanged), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnImeModeChangedEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnImeModeChangedEventArgs;
             // Same precedence as the other overrides: a non-null OnImeModeChangedEventArgs field
             // is used even when ___callBase is true.
-            if (inst != null)
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -279,12 +279,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.InvalidateEventArgs>(this.OnInvalidated), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.InvalidateEventArgs> inst = this.OnInvalidatedInvalidateEventArgs;
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.InvalidateEventArgs> stub = this.OnInvalidatedInvalidateEventArgs;
             // The field's delegate type matches the parameter, Action of InvalidateEventArgs, so
             // the delegate can read the invalidated rectangle from InvalidRect.
-            if (inst != null)
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -307,12 +307,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs>(this.OnKeyDown), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> inst = this.OnKeyDownKeyEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> stub = this.OnKeyDownKeyEventArgs;
+            if (stub != null)
             {
                 // The delegate sees the same KeyEventArgs instance, so setting Handled or
                 // SuppressKeyPress in it changes what the caller observes afterwards.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -338,12 +338,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs>(this.OnKeyPress), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs> inst = this.OnKeyPressKeyPressEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyPressEventArgs> stub = this.OnKeyPressKeyPressEventArgs;
+            if (stub != null)
             {
                 // KeyPressEventArgs is passed by reference, so a delegate that sets KeyChar or
                 // Handled changes the same object the caller holds.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -365,12 +365,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs>(this.OnKeyUp), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> inst = this.OnKeyUpKeyEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.KeyEventArgs> stub = this.OnKeyUpKeyEventArgs;
+            if (stub != null)
             {
                 // Returning right after the delegate means OnKeyUp does no default work of its own
                 // once a test supplies a replacement.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -392,12 +392,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs>(this.OnLayout), levent);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs> inst = this.OnLayoutLayoutEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.LayoutEventArgs> stub = this.OnLayoutLayoutEventArgs;
+            if (stub != null)
             {
                 // A delegate here replaces the whole layout step: the base layout logic and the
                 // Layout event are both skipped for this call.
-                inst(levent);
+                stub(levent);
                 return;
             }
             if (this.___callBase)
@@ -422,12 +422,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnLeave), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnLeaveEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnLeaveEventArgs;
+            if (stub != null)
             {
                 // The delegate takes the place of the real Leave handling; because of the return,
                 // Leave subscribers are not raised.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -449,12 +449,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnLocationChanged), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnLocationChangedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnLocationChangedEventArgs;
+            if (stub != null)
             {
                 // A delegate assigned to OnLocationChangedEventArgs receives every location-change
                 // notification routed through this override, with the original EventArgs.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -478,10 +478,10 @@ using System;
             // notification.
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.WebBrowserBase), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnLostFocus), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnLostFocusEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnLostFocusEventArgs;
+            if (stub != null)
             {
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -503,12 +503,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnMarginChanged), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnMarginChangedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnMarginChangedEventArgs;
+            if (stub != null)
             {
                 // The delegate gets the EventArgs untouched; nothing in this override inspects or
                 // changes it.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -531,12 +531,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnMouseCaptureChanged), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnMouseCaptureChangedEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnMouseCaptureChangedEventArgs;
+            if (stub != null)
             {
                 // The delegate runs in place of the real capture-change handling, so
                 // MouseCaptureChanged subscribers are not notified on this path.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -558,12 +558,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnMouseClick), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> inst = this.OnMouseClickMouseEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> stub = this.OnMouseClickMouseEventArgs;
+            if (stub != null)
             {
                 // The MouseEventArgs reaches the delegate as is; a click at X 10, Y 20 with Clicks
                 // 1 arrives with exactly those values.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -586,12 +586,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnMouseDoubleClick), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> inst = this.OnMouseDoubleClickMouseEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> stub = this.OnMouseDoubleClickMouseEventArgs;
+            if (stub != null)
             {
                 // This is a separate field from OnMouseClickMouseEventArgs, so replacing single
                 // clicks does not replace double clicks; each needs its own delegate.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -614,12 +614,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs>(this.OnMouseDown), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> inst = this.OnMouseDownMouseEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Windows.Forms.MouseEventArgs> stub = this.OnMouseDownMouseEventArgs;
+            if (stub != null)
             {
                 // The delegate sees Button, Clicks, X, Y and Delta exactly as supplied, so a test
                 // can assert on the pressed button here.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -642,12 +642,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnMouseEnter), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnMouseEnterEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnMouseEnterEventArgs;
+            if (stub != null)
             {
                 // The return prevents the real mouse-enter handling from running after the
                 // delegate, even when ___callBase is true.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -669,12 +669,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnMouseHover), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnMouseHoverEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnMouseHoverEventArgs;
+            if (stub != null)
             {
                 // A delegate here handles every hover notification routed through this override,
                 // in place of the real handler.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -696,12 +696,12 @@ using System;
             IStubObserver observer = ((IStubObservable)this).InstanceObserver;
             if (observer != null)
                 observer.Enter(typeof(global::System.Windows.Forms.Control), new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs>(this.OnMouseLeave), e);
-            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> inst = this.OnMouseLeaveEventArgs;
-            if (inst != null)
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.EventArgs> stub = this.OnMouseLeaveEventArgs;
+            if (stub != null)
             {
                 // The delegate in OnMouseLeaveEventArgs replaces the real mouse-leave handling for
                 // this instance only, since the field belongs to this stub object.
-                inst(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
