@@ -228,52 +228,48 @@ namespace DalleVo.VelriLix
 
         public static void writeLog(string str, Color color, LogType type)
         {
-            Handler handler = null;
             try
             {
-                if (handler == null)
+                // The delegate captures str and color and touches the control only when Invoke
+                // runs it.
+                Handler handler = delegate
                 {
-                    // The delegate captures str and color and touches the control only when Invoke
-                    // runs it.
-                    handler = delegate
+                    String[] strs;
+                    // Only CRLF splits the message, so each piece is appended and coloured as
+                    // its own line. A lone LF is not split.
+                    if (str.Contains("\r\n"))
                     {
-                        String[] strs;
-                        // Only CRLF splits the message, so each piece is appended and coloured as
-                        // its own line. A lone LF is not split.
-                        if (str.Contains("\r\n"))
-                        {
-                            strs = Regex.Split(str, "\r\n");
-                        }
-                        else
-                        {
-                            strs = new string[] { str };
-                        }
+                        strs = Regex.Split(str, "\r\n");
+                    }
+                    else
+                    {
+                        strs = new string[] { str };
+                    }
 
-                        // The box is emptied before appending once it holds 1000 or more lines,
-                        // which keeps it from growing far past that count.
-                        if (control.Lines.Length >= 1000)
-                        {
-                            control.Clear();
-                        }
+                    // The box is emptied before appending once it holds 1000 or more lines,
+                    // which keeps it from growing far past that count.
+                    if (control.Lines.Length >= 1000)
+                    {
+                        control.Clear();
+                    }
 
-                        int start;
-                        int length;
-                        foreach (String item in strs)
-                        {
-                            control.AppendText(item + Environment.NewLine);
-                            // The item was just appended, so its last occurrence is the new text,
-                            // and that gives the range to colour. Collapsing the selection at the
-                            // end afterwards keeps the caret at the bottom for ScrollToCaret.
-                            start = control.Text.LastIndexOf(item);
-                            length = item.Length;
-                            control.ForeColor = Color.Black;
-                            control.Select(start, length);
-                            control.SelectionColor = color;
-                            control.Select(control.TextLength, 0);
-                            control.ScrollToCaret();
-                        }
-                    };
-                }
+                    int start;
+                    int length;
+                    foreach (String item in strs)
+                    {
+                        control.AppendText(item + Environment.NewLine);
+                        // The item was just appended, so its last occurrence is the new text,
+                        // and that gives the range to colour. Collapsing the selection at the
+                        // end afterwards keeps the caret at the bottom for ScrollToCaret.
+                        start = control.Text.LastIndexOf(item);
+                        length = item.Length;
+                        control.ForeColor = Color.Black;
+                        control.Select(start, length);
+                        control.SelectionColor = color;
+                        control.Select(control.TextLength, 0);
+                        control.ScrollToCaret();
+                    }
+                };
 
                 // Any exception thrown while building or running the handler directly is
                 // discarded, including the one raised when Inistall was never called. When
