@@ -15,23 +15,23 @@ namespace BrareMex.Fakes
             // then the configured default behaviour. The observer step never ends the call, so
             // every call is recorded whichever later step handles it. Each later step runs only
             // when no earlier step returned.
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
                 // The method group of this same override identifies the call to the observer. This
                 // method only hands it over and never invokes it, so no recursion arises here.
-                FakesDelegates.Action<EventArgs> action1 = this.OnFileDownload;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnFileDownload;
                 // The type passed is the one that declares the overridden member, here WebBrowser
                 // and not ExtendedWebBrowser. An observer that matches calls by declaring type
                 // must use it.
-                observer1.Enter(typeof (WebBrowser), action1, e);
+                observer.Enter(typeof (WebBrowser), observedDelegate, e);
             }
             // The delegate is read into a local once, so the null check and the call use the same
             // value even if a test reassigns it in between.
-            FakesDelegates.Action<EventArgs> action2 = this.OnFileDownloadEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnFileDownloadEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 // Returning here skips both the base method and the default behaviour, so the
                 // handler fully replaces the real reaction.
                 return;
@@ -44,28 +44,28 @@ namespace BrareMex.Fakes
                 base.OnFileDownload(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
             // This is reached only when there is no handler and ___callBase is false. The string
             // must keep matching this method's name, because it tells the behaviour which member
             // fell through. The type argument names the stub type.
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnFileDownload");
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnFileDownload");
         }
 
         /// <summary>Sets the stub of WebBrowserBase.OnFontChanged(EventArgs e)</summary>
         protected override void OnFontChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnFontChanged;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnFontChanged;
                 // OnFontChanged is declared by WebBrowserBase, so that type, not Control, is
                 // reported to the observer.
-                observer1.Enter(typeof (WebBrowserBase), action1, e);
+                observer.Enter(typeof (WebBrowserBase), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnFontChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnFontChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -73,24 +73,24 @@ namespace BrareMex.Fakes
                 base.OnFontChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnFontChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnFontChanged");
         }
 
         /// <summary>Sets the stub of WebBrowserBase.OnForeColorChanged(EventArgs e)</summary>
         protected override void OnForeColorChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnForeColorChanged;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnForeColorChanged;
                 // Like the font case, the reported declaring type is WebBrowserBase.
-                observer1.Enter(typeof (WebBrowserBase), action1, e);
+                observer.Enter(typeof (WebBrowserBase), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnForeColorChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnForeColorChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -98,26 +98,26 @@ namespace BrareMex.Fakes
                 base.OnForeColorChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnForeColorChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnForeColorChanged");
         }
 
         /// <summary>Sets the stub of Control.OnGiveFeedback(GiveFeedbackEventArgs gfbevent)</summary>
         protected override void OnGiveFeedback(GiveFeedbackEventArgs gfbevent)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<GiveFeedbackEventArgs> action1 = this.OnGiveFeedback;
+                FakesDelegates.Action<GiveFeedbackEventArgs> observedDelegate = this.OnGiveFeedback;
                 // OnGiveFeedback is reported against Control, where it is declared.
-                observer1.Enter(typeof (Control), action1, gfbevent);
+                observer.Enter(typeof (Control), observedDelegate, gfbevent);
             }
-            FakesDelegates.Action<GiveFeedbackEventArgs> action2 = this.OnGiveFeedbackGiveFeedbackEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<GiveFeedbackEventArgs> stub = this.OnGiveFeedbackGiveFeedbackEventArgs;
+            if (stub != null)
             {
                 // The handler receives the same GiveFeedbackEventArgs instance, so a change to
                 // UseDefaultCursors is seen by the code that raised the event.
-                action2(gfbevent);
+                stub(gfbevent);
                 return;
             }
             if (this.___callBase)
@@ -125,25 +125,25 @@ namespace BrareMex.Fakes
                 base.OnGiveFeedback(gfbevent);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnGiveFeedback");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnGiveFeedback");
         }
 
         /// <summary>Sets the stub of WebBrowserBase.OnGotFocus(EventArgs e)</summary>
         protected override void OnGotFocus(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnGotFocus;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnGotFocus;
                 // Focus changes are reported against WebBrowserBase, which declares this override.
                 // OnLostFocus is reported the same way.
-                observer1.Enter(typeof (WebBrowserBase), action1, e);
+                observer.Enter(typeof (WebBrowserBase), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnGotFocusEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnGotFocusEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -151,23 +151,23 @@ namespace BrareMex.Fakes
                 base.OnGotFocus(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnGotFocus");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnGotFocus");
         }
 
         /// <summary>Sets the stub of WebBrowserBase.OnHandleCreated(EventArgs e)</summary>
         protected override void OnHandleCreated(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnHandleCreated;
-                observer1.Enter(typeof (WebBrowserBase), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnHandleCreated;
+                observer.Enter(typeof (WebBrowserBase), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnHandleCreatedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnHandleCreatedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -178,25 +178,25 @@ namespace BrareMex.Fakes
                 base.OnHandleCreated(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnHandleCreated");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnHandleCreated");
         }
 
         /// <summary>Sets the stub of Control.OnHandleDestroyed(EventArgs e)</summary>
         protected override void OnHandleDestroyed(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnHandleDestroyed;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnHandleDestroyed;
                 // OnHandleDestroyed is reported against Control, unlike OnHandleCreated, which is
                 // reported against WebBrowserBase.
-                observer1.Enter(typeof (Control), action1, e);
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnHandleDestroyedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnHandleDestroyedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -205,25 +205,25 @@ namespace BrareMex.Fakes
                 base.OnHandleDestroyed(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnHandleDestroyed");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnHandleDestroyed");
         }
 
         /// <summary>Sets the stub of Control.OnHelpRequested(HelpEventArgs hevent)</summary>
         protected override void OnHelpRequested(HelpEventArgs hevent)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<HelpEventArgs> action1 = this.OnHelpRequested;
-                observer1.Enter(typeof (Control), action1, hevent);
+                FakesDelegates.Action<HelpEventArgs> observedDelegate = this.OnHelpRequested;
+                observer.Enter(typeof (Control), observedDelegate, hevent);
             }
-            FakesDelegates.Action<HelpEventArgs> action2 = this.OnHelpRequestedHelpEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<HelpEventArgs> stub = this.OnHelpRequestedHelpEventArgs;
+            if (stub != null)
             {
                 // The same HelpEventArgs instance is shared, so a handler that sets Handled
                 // affects the caller's further processing.
-                action2(hevent);
+                stub(hevent);
                 return;
             }
             if (this.___callBase)
@@ -231,23 +231,23 @@ namespace BrareMex.Fakes
                 base.OnHelpRequested(hevent);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnHelpRequested");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnHelpRequested");
         }
 
         /// <summary>Sets the stub of Control.OnImeModeChanged(EventArgs e)</summary>
         protected override void OnImeModeChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnImeModeChanged;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnImeModeChanged;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnImeModeChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnImeModeChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -255,25 +255,25 @@ namespace BrareMex.Fakes
                 base.OnImeModeChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnImeModeChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnImeModeChanged");
         }
 
         /// <summary>Sets the stub of Control.OnInvalidated(InvalidateEventArgs e)</summary>
         protected override void OnInvalidated(InvalidateEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<InvalidateEventArgs> action1 = this.OnInvalidated;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<InvalidateEventArgs> observedDelegate = this.OnInvalidated;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<InvalidateEventArgs> action2 = this.OnInvalidatedInvalidateEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<InvalidateEventArgs> stub = this.OnInvalidatedInvalidateEventArgs;
+            if (stub != null)
             {
                 // The handler receives the invalidated rectangle inside InvalidateEventArgs. No
                 // repaint follows from this method unless the base call runs.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -281,26 +281,26 @@ namespace BrareMex.Fakes
                 base.OnInvalidated(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnInvalidated");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnInvalidated");
         }
 
         /// <summary>Sets the stub of Control.OnKeyDown(KeyEventArgs e)</summary>
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<KeyEventArgs> action1 = this.OnKeyDown;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<KeyEventArgs> observedDelegate = this.OnKeyDown;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<KeyEventArgs> action2 = this.OnKeyDownKeyEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<KeyEventArgs> stub = this.OnKeyDownKeyEventArgs;
+            if (stub != null)
             {
                 // The KeyEventArgs instance is shared with the caller, so setting Handled or
                 // SuppressKeyPress in the handler is visible to the code that raised the key
                 // event.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -308,25 +308,25 @@ namespace BrareMex.Fakes
                 base.OnKeyDown(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnKeyDown");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnKeyDown");
         }
 
         /// <summary>Sets the stub of Control.OnKeyPress(KeyPressEventArgs e)</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<KeyPressEventArgs> action1 = this.OnKeyPress;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<KeyPressEventArgs> observedDelegate = this.OnKeyPress;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<KeyPressEventArgs> action2 = this.OnKeyPressKeyPressEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<KeyPressEventArgs> stub = this.OnKeyPressKeyPressEventArgs;
+            if (stub != null)
             {
                 // Setting Handled on the shared KeyPressEventArgs is likewise visible to the
                 // caller. That lets a test swallow a character.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -334,24 +334,24 @@ namespace BrareMex.Fakes
                 base.OnKeyPress(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnKeyPress");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnKeyPress");
         }
 
         /// <summary>Sets the stub of Control.OnKeyUp(KeyEventArgs e)</summary>
         protected override void OnKeyUp(KeyEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<KeyEventArgs> action1 = this.OnKeyUp;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<KeyEventArgs> observedDelegate = this.OnKeyUp;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<KeyEventArgs> action2 = this.OnKeyUpKeyEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<KeyEventArgs> stub = this.OnKeyUpKeyEventArgs;
+            if (stub != null)
             {
                 // OnKeyUp passes the same KeyEventArgs instance on, as OnKeyDown does.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -359,25 +359,25 @@ namespace BrareMex.Fakes
                 base.OnKeyUp(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnKeyUp");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnKeyUp");
         }
 
         /// <summary>Sets the stub of Control.OnLayout(LayoutEventArgs levent)</summary>
         protected override void OnLayout(LayoutEventArgs levent)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<LayoutEventArgs> action1 = this.OnLayout;
-                observer1.Enter(typeof (Control), action1, levent);
+                FakesDelegates.Action<LayoutEventArgs> observedDelegate = this.OnLayout;
+                observer.Enter(typeof (Control), observedDelegate, levent);
             }
-            FakesDelegates.Action<LayoutEventArgs> action2 = this.OnLayoutLayoutEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<LayoutEventArgs> stub = this.OnLayoutLayoutEventArgs;
+            if (stub != null)
             {
                 // levent is passed as is. Its affected control and property describe what
                 // triggered the layout.
-                action2(levent);
+                stub(levent);
                 return;
             }
             if (this.___callBase)
@@ -387,23 +387,23 @@ namespace BrareMex.Fakes
                 base.OnLayout(levent);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnLayout");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnLayout");
         }
 
         /// <summary>Sets the stub of Control.OnLeave(EventArgs e)</summary>
         protected override void OnLeave(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnLeave;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnLeave;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnLeaveEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnLeaveEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -413,23 +413,23 @@ namespace BrareMex.Fakes
                 base.OnLeave(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnLeave");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnLeave");
         }
 
         /// <summary>Sets the stub of Control.OnLocationChanged(EventArgs e)</summary>
         protected override void OnLocationChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnLocationChanged;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnLocationChanged;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnLocationChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnLocationChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -437,26 +437,26 @@ namespace BrareMex.Fakes
                 base.OnLocationChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnLocationChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnLocationChanged");
         }
 
         /// <summary>Sets the stub of WebBrowserBase.OnLostFocus(EventArgs e)</summary>
         protected override void OnLostFocus(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnLostFocus;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnLostFocus;
                 // Like OnGotFocus, this is reported against WebBrowserBase. A handler that
                 // replaces only one of the pair can leave the focus state seen by listeners out of
                 // balance.
-                observer1.Enter(typeof (WebBrowserBase), action1, e);
+                observer.Enter(typeof (WebBrowserBase), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnLostFocusEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnLostFocusEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -464,23 +464,23 @@ namespace BrareMex.Fakes
                 base.OnLostFocus(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnLostFocus");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnLostFocus");
         }
 
         /// <summary>Sets the stub of Control.OnMarginChanged(EventArgs e)</summary>
         protected override void OnMarginChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnMarginChanged;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnMarginChanged;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnMarginChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnMarginChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -488,25 +488,25 @@ namespace BrareMex.Fakes
                 base.OnMarginChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMarginChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMarginChanged");
         }
 
         /// <summary>Sets the stub of Control.OnMouseCaptureChanged(EventArgs e)</summary>
         protected override void OnMouseCaptureChanged(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnMouseCaptureChanged;
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnMouseCaptureChanged;
                 // Capture loss is reported against Control. Skipping the base call means the
                 // MouseCaptureChanged event is not raised.
-                observer1.Enter(typeof (Control), action1, e);
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnMouseCaptureChangedEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnMouseCaptureChangedEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -514,25 +514,25 @@ namespace BrareMex.Fakes
                 base.OnMouseCaptureChanged(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseCaptureChanged");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseCaptureChanged");
         }
 
         /// <summary>Sets the stub of Control.OnMouseClick(MouseEventArgs e)</summary>
         protected override void OnMouseClick(MouseEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<MouseEventArgs> action1 = this.OnMouseClick;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<MouseEventArgs> observedDelegate = this.OnMouseClick;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<MouseEventArgs> action2 = this.OnMouseClickMouseEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<MouseEventArgs> stub = this.OnMouseClickMouseEventArgs;
+            if (stub != null)
             {
                 // The handler replaces the whole click reaction. The base handling, and with it
                 // the MouseClick event, does not run afterwards.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -540,25 +540,25 @@ namespace BrareMex.Fakes
                 base.OnMouseClick(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseClick");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseClick");
         }
 
         /// <summary>Sets the stub of Control.OnMouseDoubleClick(MouseEventArgs e)</summary>
         protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<MouseEventArgs> action1 = this.OnMouseDoubleClick;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<MouseEventArgs> observedDelegate = this.OnMouseDoubleClick;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<MouseEventArgs> action2 = this.OnMouseDoubleClickMouseEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<MouseEventArgs> stub = this.OnMouseDoubleClickMouseEventArgs;
+            if (stub != null)
             {
                 // A double click in Windows Forms is usually preceded by single-click calls. Each
                 // of them passes through its own override here and is observed separately.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -566,25 +566,25 @@ namespace BrareMex.Fakes
                 base.OnMouseDoubleClick(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseDoubleClick");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseDoubleClick");
         }
 
         /// <summary>Sets the stub of Control.OnMouseDown(MouseEventArgs e)</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<MouseEventArgs> action1 = this.OnMouseDown;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<MouseEventArgs> observedDelegate = this.OnMouseDown;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<MouseEventArgs> action2 = this.OnMouseDownMouseEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<MouseEventArgs> stub = this.OnMouseDownMouseEventArgs;
+            if (stub != null)
             {
                 // Mouse button, clicks, location and delta arrive unchanged in MouseEventArgs. A
                 // handler needs no other source for them.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -592,25 +592,25 @@ namespace BrareMex.Fakes
                 base.OnMouseDown(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseDown");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseDown");
         }
 
         /// <summary>Sets the stub of Control.OnMouseEnter(EventArgs e)</summary>
         protected override void OnMouseEnter(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnMouseEnter;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnMouseEnter;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnMouseEnterEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnMouseEnterEventArgs;
+            if (stub != null)
             {
                 // Enter, hover and the other parameterless mouse notifications carry only an
                 // EventArgs. A handler can tell them apart only by which delegate it was set on.
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -618,23 +618,23 @@ namespace BrareMex.Fakes
                 base.OnMouseEnter(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseEnter");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseEnter");
         }
 
         /// <summary>Sets the stub of Control.OnMouseHover(EventArgs e)</summary>
         protected override void OnMouseHover(EventArgs e)
         {
-            IStubObserver observer1 = ((IStubObservable)this).InstanceObserver;
-            if (observer1 != null)
+            IStubObserver observer = ((IStubObservable)this).InstanceObserver;
+            if (observer != null)
             {
-                FakesDelegates.Action<EventArgs> action1 = this.OnMouseHover;
-                observer1.Enter(typeof (Control), action1, e);
+                FakesDelegates.Action<EventArgs> observedDelegate = this.OnMouseHover;
+                observer.Enter(typeof (Control), observedDelegate, e);
             }
-            FakesDelegates.Action<EventArgs> action2 = this.OnMouseHoverEventArgs;
-            if (action2 != null)
+            FakesDelegates.Action<EventArgs> stub = this.OnMouseHoverEventArgs;
+            if (stub != null)
             {
-                action2(e);
+                stub(e);
                 return;
             }
             if (this.___callBase)
@@ -643,8 +643,8 @@ namespace BrareMex.Fakes
                 base.OnMouseHover(e);
                 return;
             }
-            IStubBehavior behavior1 = ((IStub)this).InstanceBehavior;
-            behavior1.VoidResult<StubExtendedWebBrowser>(this, "OnMouseHover");
+            IStubBehavior behavior = ((IStub)this).InstanceBehavior;
+            behavior.VoidResult<StubExtendedWebBrowser>(this, "OnMouseHover");
         }
     }
 }
